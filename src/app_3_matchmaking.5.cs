@@ -3,13 +3,11 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 
 using UnityEngine;
-using UnityEngine.Networking;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
 using TMPro;
-using TMPro.Examples;
 
 public partial class app_3_matchmaking : MonoBehaviour
 {

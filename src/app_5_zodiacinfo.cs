@@ -9,10 +9,7 @@ using MirzaBeig.Demos;
 using MirzaBeig.ParticleSystems;
 using MirzaBeig.ParticleSystems.Demos;
 using MirzaBeig.Shaders;
-using MirzaBeig.Shaders.Demos;
 using MirzaBeig.Shaders.ImageEffects;
-using MirzaBeig.Scripting.Demos;
-using MirzaBeig.Scripting.Swatches;
 
 public class app_5_zodiacinfo : MonoBehaviour
 {
@@ -1780,7 +1777,7 @@ public class app_5_zodiacinfo : MonoBehaviour
 				astring+="<br><br>";
 				astring+="※201|97※";
 				astring+=":<br>";
-				astring+="Gloria Estefan: 1/1957<br>Charlie Sheen: 3/1965<br>Ivan the Terrible: 4/1530<br>Joseph Kennedy: 6/1888<br>Michael Keaton: 9/1951<br>O.Henry: 11/1862<br>Margaret Sanger: v<br>William H.Taft: 15/1857<br>Agatha Christie: 15/1880<br>Sophia Loren: 20/1934<br>Stephen King: 21/1947";
+				astring+="Gloria Estefan: 1/1957<br>Charlie Sheen: 3/1965<br>Ivan the Terrible: 4/1530<br>Joseph Kennedy: 6/1888<br>Michael Keaton: 9/1951<br>O.Henry: 11/1862<br>Margaret Sanger: 14/1879<br>William H.Taft: 15/1857<br>Agatha Christie: 15/1880<br>Sophia Loren: 20/1934<br>Stephen King: 21/1947";
 			}
 			else if (whichsign == 7)
 			{
@@ -3037,6 +3034,7 @@ public class app_5_zodiacinfo : MonoBehaviour
 			if (time > waituntil)
 			{
 				float updown  = Input.GetAxis("Vertical");
+				UpDownAxisValue = updown;
 				float leftright  = Input.GetAxis("Horizontal"); 
 				// Vertical axis moves only through the selection list, so it acts only on page 1.
 				// The delay is still armed on other pages, so a held stick does not fire a burst

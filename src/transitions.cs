@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using BeautifulTransitions.Scripts.Transitions;
 using BeautifulTransitions.Scripts.Transitions.Components;
-using BeautifulTransitions.Scripts.Transitions.Components.Shapes;
 using BeautifulTransitions.Scripts.Transitions.Components.Screen;
 using UnityEngine.SceneManagement;
 using System.Collections.Generic;
