@@ -1840,9 +1840,7 @@ public class app_1_biorithms : MonoBehaviour {
 		if (globals.dialogue_open == 0 && movingnow == false) {
 			float timeOne = Time.realtimeSinceStartup;
 			if (timeOne > waituntil) {
-				// This local hides the field of the same name, so MovingScrollerNow reads the
-				// field and not this axis value.
-				float UpDownAxisValue = Input.GetAxis ("Vertical");
+				UpDownAxisValue = Input.GetAxis ("Vertical");
 				float LeftRightAxisValue = Input.GetAxis ("Horizontal");
 				// Vertical input only starts the repeat delay; left and right move between
 				// controls, at most once per AXIS_FREEZE_DELAY seconds of real time.

@@ -2020,7 +2020,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (27);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (27);
+				tex += language_french_Script.LoadTextUniv (27);
 			}
 			tex += ": ";
 			tex+= face_score.gameObject.GetComponent<TextMeshProUGUI> ().text;
@@ -2042,7 +2042,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (26);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (26);
+				tex += language_french_Script.LoadTextUniv (26);
 			}
 			tex += ": ";
 			tex+= face_score.gameObject.GetComponent<TextMeshProUGUI> ().text;
@@ -2064,7 +2064,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (28);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (28);
+				tex += language_french_Script.LoadTextUniv (28);
 			}
 			tex += ": ";
 			tex+= face_score.gameObject.GetComponent<TextMeshProUGUI> ().text;
@@ -2086,7 +2086,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (29);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (29);
+				tex += language_french_Script.LoadTextUniv (29);
 			}
 			tex += ": ";
 			tex+= face_score.gameObject.GetComponent<TextMeshProUGUI> ().text;
@@ -2107,7 +2107,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (27);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (27);
+				tex += language_french_Script.LoadTextUniv (27);
 			}
 			
 			tex += ": ";
@@ -2125,7 +2125,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (26);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (26);
+				tex += language_french_Script.LoadTextUniv (26);
 			}
 			tex += ": ";
 			tex+= face_score2.gameObject.GetComponent<TextMeshProUGUI> ().text;
@@ -2142,7 +2142,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (28);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (28);
+				tex += language_french_Script.LoadTextUniv (28);
 			}
 			tex += ": ";
 			tex+= face_score3.gameObject.GetComponent<TextMeshProUGUI> ().text;
@@ -2159,7 +2159,7 @@ public class app_2_horoscope : MonoBehaviour {
 				tex += language_german_Script.LoadTextUniv (29);
 			}else if (globals.language == 4) {
 				language_french language_french_Script = GameObject.Find("Game").GetComponent<language_french> ();
-				tex += language_french_Script.LoadTextMain (29);
+				tex += language_french_Script.LoadTextUniv (29);
 			}
 			tex += ": ";
 			tex+= face_score4.gameObject.GetComponent<TextMeshProUGUI> ().text;
@@ -2443,6 +2443,7 @@ public class app_2_horoscope : MonoBehaviour {
 			// time is scaled.
 			if(t > waituntil) {			
 				float v = Input.GetAxis("Vertical");
+				UpDownAxisValue = v;
 				float h = Input.GetAxis("Horizontal");
 				
 				// Vertical tilt past the 0.1 dead zone only restarts the wait and moves no

@@ -614,10 +614,8 @@ public partial class app_3_matchmaking : MonoBehaviour {
 				language_german language_german = GameObject.Find("Game").GetComponent<language_german>();
 				myemailmessage += language_german.LoadTextUniv(23);
 			} else if (globals.language == 4) {
-				// The French branch reads LoadTextMain here while the other languages read
-				// LoadTextUniv, so the French label comes from a different table than the others.
 				language_french language_french = GameObject.Find("Game").GetComponent<language_french>();
-				myemailmessage += language_french.LoadTextMain(23);
+				myemailmessage += language_french.LoadTextUniv(23);
 			}
 			
 			myemailmessage += ": ";
@@ -639,7 +637,7 @@ public partial class app_3_matchmaking : MonoBehaviour {
 				myemailmessage += language_german.LoadTextUniv(25);
 			} else if (globals.language == 4) {
 				language_french language_french = GameObject.Find("Game").GetComponent<language_french>();
-				myemailmessage += language_french.LoadTextMain(25);
+				myemailmessage += language_french.LoadTextUniv(25);
 			}
 			
 			myemailmessage += ": ";
@@ -661,7 +659,7 @@ public partial class app_3_matchmaking : MonoBehaviour {
 				myemailmessage += language_german.LoadTextUniv(27);
 			} else if (globals.language == 4) {
 				language_french language_french = GameObject.Find("Game").GetComponent<language_french>();
-				myemailmessage += language_french.LoadTextMain(27);
+				myemailmessage += language_french.LoadTextUniv(27);
 			}
 			
 			myemailmessage += ": ";
@@ -683,7 +681,7 @@ public partial class app_3_matchmaking : MonoBehaviour {
 				myemailmessage += language_german.LoadTextUniv(23);
 			} else if (globals.language == 4) {
 				language_french language_french = GameObject.Find("Game").GetComponent<language_french>();
-				myemailmessage += language_french.LoadTextMain(23);
+				myemailmessage += language_french.LoadTextUniv(23);
 			}
 			
 			myemailmessage += ": ";
@@ -707,7 +705,7 @@ public partial class app_3_matchmaking : MonoBehaviour {
 				myemailmessage += language_german.LoadTextUniv(25);
 			} else if (globals.language == 4) {
 				language_french language_french = GameObject.Find("Game").GetComponent<language_french>();
-				myemailmessage += language_french.LoadTextMain(25);
+				myemailmessage += language_french.LoadTextUniv(25);
 			}
 			
 			myemailmessage += ": ";
@@ -729,7 +727,7 @@ public partial class app_3_matchmaking : MonoBehaviour {
 				myemailmessage += language_german.LoadTextUniv(27);
 			} else if (globals.language == 4) {
 				language_french language_french = GameObject.Find("Game").GetComponent<language_french>();
-				myemailmessage += language_french.LoadTextMain(27);
+				myemailmessage += language_french.LoadTextUniv(27);
 			}
 			
 			myemailmessage += ": ";

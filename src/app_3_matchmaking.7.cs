@@ -493,6 +493,7 @@ public partial class app_3_matchmaking : MonoBehaviour
 			// does not freeze navigation.
 			if (rtime > waituntil) {
 				float myAxisValue = Input.GetAxis ("Vertical");
+				UpDownAxisValue = myAxisValue;
 				float myAxisValue_B = Input.GetAxis ("Horizontal");
 
 				// A 0.1 dead zone on each axis. Vertical is checked first, so on a diagonal, up or

@@ -1124,7 +1124,7 @@ public class app_4_numerology : MonoBehaviour
 			
 			int lifepath = 0;
 
-			int[] elifepath = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+			int[] elifepath = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 			int birthmonth = 0;
 			int birthday = 0;
@@ -1134,38 +1134,38 @@ public class app_4_numerology : MonoBehaviour
 			birthmonth = return_birth_month();
 			birthday = return_birth_day();
 			birthyear = return_birth_year();
-			// Index is 2028 minus the birth year, so 1980 reads entry 48. A year above 2028 gives
-			// a negative index, and one below the first year the table covers is out of range.
-			// Either throws IndexOutOfRangeException. return_birth_year maps a blank year to 1980
-			// to keep the default inside the table.
+			// Index is 2028 minus the birth year, so 1980 reads entry 48. The table runs from 2028
+			// down to 1920, the lowest year the date finder offers. A year above 2028 gives a
+			// negative index and throws IndexOutOfRangeException. return_birth_year maps a blank
+			// year to 1980 to keep the default inside the table.
 			sum = elifepath[2028 - birthyear];
 
 			int tsum = 0;
 			tsum = birthmonth + birthday + sum;
 
 			// Totals are grouped by their reduced digit sum, with 11 and 22 kept apart. For
-			// example 23 goes to 5, and 49 goes to 4+9=13, then to 4. 29, 38 and 47 reduce to 11.
-			// Only 22 itself yields 22. A total not listed leaves lifepath at 0, so neither a
-			// number nor a reading text is appended.
-			if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+			// example 23 goes to 5, and 49 goes to 4+9=13, then to 4. 29, 38, 47, 56 and 65
+			// reduce to 11. Only 22 itself yields 22. The lists reach 65, the largest total
+			// (month 12 + day 31 + 22).
+			if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 				lifepath = 1;
 			else if (tsum == 2 || tsum == 20)
 				lifepath = 2;
-			else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+			else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 				lifepath = 3;
-			else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+			else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 				lifepath = 4;
-			else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+			else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 				lifepath = 5;
-			else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+			else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 				lifepath = 6;
-			else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+			else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 				lifepath = 7;
-			else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+			else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 				lifepath = 8;
-			else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+			else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 				lifepath = 9;
-			else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+			else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 				lifepath = 11;
 			else if (tsum == 22)
 				lifepath = 22;
@@ -1421,21 +1421,21 @@ public class app_4_numerology : MonoBehaviour
 
 				if (sum == 0)
 					result = 0;
-				else if (sum == 1 || sum == 10)
+				else if (sum == 1 || sum == 10 || sum == 19 || sum == 28)
 					result = 1;
-				else if (sum == 2 || sum == 11 || sum == 20)
+				else if (sum == 2 || sum == 11 || sum == 20 || sum == 29)
 					result = 2;
-				else if (sum == 3 || sum == 12 || sum == 21)
+				else if (sum == 3 || sum == 12 || sum == 21 || sum == 30)
 					result = 3;
 				else if (sum == 4 || sum == 13 || sum == 22)
 					result = 4;
-				else if (sum == 5 || sum == 14)
+				else if (sum == 5 || sum == 14 || sum == 23)
 					result = 5;
-				else if (sum == 6 || sum == 15)
+				else if (sum == 6 || sum == 15 || sum == 24)
 					result = 6;
-				else if (sum == 7 || sum == 16)
+				else if (sum == 7 || sum == 16 || sum == 25)
 					result = 7;
-				else if (sum == 8 || sum == 17)
+				else if (sum == 8 || sum == 17 || sum == 26)
 					result = 8;
 
 				// Stored so page 4 (third challenge) can take the difference of the first two.
@@ -1503,7 +1503,7 @@ public class app_4_numerology : MonoBehaviour
 			{
 				int result = 0;
 
-				int[] f = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] f = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 				int day = 0;
 				int year = 0;
 
@@ -1530,21 +1530,21 @@ public class app_4_numerology : MonoBehaviour
 
 				if (sum2 == 0)
 					result = 0;
-				else if (sum2 == 1 || sum2 == 10)
+				else if (sum2 == 1 || sum2 == 10 || sum2 == 19 || sum2 == 28)
 					result = 1;
-				else if (sum2 == 2 || sum2 == 11 || sum2 == 20)
+				else if (sum2 == 2 || sum2 == 11 || sum2 == 20 || sum2 == 29)
 					result = 2;
-				else if (sum2 == 3 || sum2 == 12 || sum2 == 21)
+				else if (sum2 == 3 || sum2 == 12 || sum2 == 21 || sum2 == 30)
 					result = 3;
 				else if (sum2 == 4 || sum2 == 13 || sum2 == 22)
 					result = 4;
-				else if (sum2 == 5 || sum2 == 14)
+				else if (sum2 == 5 || sum2 == 14 || sum2 == 23)
 					result = 5;
-				else if (sum2 == 6 || sum2 == 15)
+				else if (sum2 == 6 || sum2 == 15 || sum2 == 24)
 					result = 6;
-				else if (sum2 == 7 || sum2 == 16)
+				else if (sum2 == 7 || sum2 == 16 || sum2 == 25)
 					result = 7;
-				else if (sum2 == 8 || sum2 == 17)
+				else if (sum2 == 8 || sum2 == 17 || sum2 == 26)
 					result = 8;
 
 				challenge2 = result;
@@ -1682,7 +1682,7 @@ public class app_4_numerology : MonoBehaviour
 			}
 			else if (page == 5)
 			{
-				int[] f = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] f = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthmonth = 0;
 
@@ -1690,8 +1690,8 @@ public class app_4_numerology : MonoBehaviour
 
 				year = return_birth_year();
 
-				// Fourth challenge uses |table value of year − month| without a reduction step.
-				// Only results 0..8 get a number and text.
+				// Fourth challenge uses |table value of year − month|, which reaches 11. Its number
+				// and text lists reduce 9, 10 and 11 to 0, 1 and 2 as the other challenges do.
 				year = f[2028 - year];
 				birthmonth = return_birth_month();
 
@@ -1713,11 +1713,11 @@ public class app_4_numerology : MonoBehaviour
 				LABlabel += "201|118";
 				LABlabel += "※: ";
 
-				if (sum2 == 0)
+				if (sum2 == 0 || sum2 == 9)
 					LABlabel += "0";
-				else if (sum2 == 1)
+				else if (sum2 == 1 || sum2 == 10)
 					LABlabel += "1";
-				else if (sum2 == 2)
+				else if (sum2 == 2 || sum2 == 11)
 					LABlabel += "2";
 				else if (sum2 == 3)
 					LABlabel += "3";
@@ -1740,11 +1740,11 @@ public class app_4_numerology : MonoBehaviour
 				LABlabel += "※15|44※";
 				LABlabel += "<br><br>";
 
-				if (sum2 == 0)
+				if (sum2 == 0 || sum2 == 9)
 					LABlabel += "※15|45※";
-				else if (sum2 == 1)
+				else if (sum2 == 1 || sum2 == 10)
 					LABlabel += "※15|46※";
-				else if (sum2 == 2)
+				else if (sum2 == 2 || sum2 == 11)
 					LABlabel += "※15|47※";
 				else if (sum2 == 3)
 					LABlabel += "※15|48※";
@@ -1774,7 +1774,7 @@ public class app_4_numerology : MonoBehaviour
 			{
 				int pennacle = 0;
 
-				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthmonth = 0;
 				int birthday = 0;
@@ -1792,25 +1792,25 @@ public class app_4_numerology : MonoBehaviour
 				tsum = birthmonth + birthday + sum;
 				sum = 0;
 
-				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 					sum = 1;
 				else if (tsum == 2 || tsum == 20)
 					sum = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 					sum = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 					sum = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 					sum = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 					sum = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 					sum = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 					sum = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 					sum = 9;
-				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 					sum = 11;
 				else if (tsum == 22)
 					sum = 22;
@@ -1819,25 +1819,25 @@ public class app_4_numerology : MonoBehaviour
 				// 5.
 				tsum = birthmonth + birthday;
 
-				if (tsum == 1 || tsum == 10 || tsum == 28)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46)
 					pennacle = 1;
 				else if (tsum == 2 || tsum == 20)
 					pennacle = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
 					pennacle = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
 					pennacle = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50)
 					pennacle = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51)
 					pennacle = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52)
 					pennacle = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
 					pennacle = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45)
 					pennacle = 9;
-				else if (tsum == 11 || tsum == 29)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
 					pennacle = 11;
 				else if (tsum == 22)
 					pennacle = 22;
@@ -1944,7 +1944,7 @@ public class app_4_numerology : MonoBehaviour
 			{
 				int pennacle = 0;
 
-				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthday = 0;
 				int birthmonth = 0;
@@ -1960,25 +1960,25 @@ public class app_4_numerology : MonoBehaviour
 				tsum = birthmonth + birthday + sum;
 				sum = 0;
 
-				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 					sum = 1;
 				else if (tsum == 2 || tsum == 20)
 					sum = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 					sum = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 					sum = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 					sum = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 					sum = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 					sum = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 					sum = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 					sum = 9;
-				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 					sum = 11;
 				else if (tsum == 22)
 					sum = 22;
@@ -1986,25 +1986,25 @@ public class app_4_numerology : MonoBehaviour
 				// Second pinnacle reduces the year's table value + day.
 				tsum = ep[2028 - birthyear] + birthday;
 
-				if (tsum == 1 || tsum == 10 || tsum == 28)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46)
 					pennacle = 1;
 				else if (tsum == 2 || tsum == 20)
 					pennacle = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
 					pennacle = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
 					pennacle = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50)
 					pennacle = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51)
 					pennacle = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52)
 					pennacle = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
 					pennacle = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45)
 					pennacle = 9;
-				else if (tsum == 11 || tsum == 29)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
 					pennacle = 11;
 				else if (tsum == 22)
 					pennacle = 22;
@@ -2113,7 +2113,7 @@ public class app_4_numerology : MonoBehaviour
 			{
 				int pennacle = 0;
 
-				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthmonth = 0;
 				int birthday = 0;
@@ -2129,25 +2129,25 @@ public class app_4_numerology : MonoBehaviour
 				tsum = birthmonth + birthday + sum;
 				sum = 0;
 
-				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 					sum = 1;
 				else if (tsum == 2 || tsum == 20)
 					sum = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 					sum = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 					sum = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 					sum = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 					sum = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 					sum = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 					sum = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 					sum = 9;
-				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 					sum = 11;
 				else if (tsum == 22)
 					sum = 22;
@@ -2155,25 +2155,25 @@ public class app_4_numerology : MonoBehaviour
 				// add
 				tsum = pinnacle1 + pinnacle2;
 
-				if (tsum == 1 || tsum == 10 || tsum == 28)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46)
 					pennacle = 1;
 				else if (tsum == 2 || tsum == 20)
 					pennacle = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
 					pennacle = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
 					pennacle = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50)
 					pennacle = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51)
 					pennacle = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52)
 					pennacle = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
 					pennacle = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45)
 					pennacle = 9;
-				else if (tsum == 11 || tsum == 29)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
 					pennacle = 11;
 				else if (tsum == 22)
 					pennacle = 22;
@@ -2277,7 +2277,7 @@ public class app_4_numerology : MonoBehaviour
 			{
 				int pennacle = 0;
 
-				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] ep = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthmonth = 0;
 				int birthday = 0;
@@ -2293,25 +2293,25 @@ public class app_4_numerology : MonoBehaviour
 				tsum = birthmonth + birthday + sum;
 				sum = 0;
 
-				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 					sum = 1;
 				else if (tsum == 2 || tsum == 20)
 					sum = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 					sum = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 					sum = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 					sum = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 					sum = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 					sum = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 					sum = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 					sum = 9;
-				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 					sum = 11;
 				else if (tsum == 22)
 					sum = 22;
@@ -2319,25 +2319,25 @@ public class app_4_numerology : MonoBehaviour
 				// Fourth pinnacle reduces month + the year's table value.
 				tsum = birthmonth + ep[2028 - birthyear];
 
-				if (tsum == 1 || tsum == 10 || tsum == 28)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46)
 					pennacle = 1;
 				else if (tsum == 2 || tsum == 20)
 					pennacle = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
 					pennacle = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
 					pennacle = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50)
 					pennacle = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51)
 					pennacle = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52)
 					pennacle = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
 					pennacle = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45)
 					pennacle = 9;
-				else if (tsum == 11 || tsum == 29)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
 					pennacle = 11;
 				else if (tsum == 22)
 					pennacle = 22;
@@ -2446,7 +2446,7 @@ public class app_4_numerology : MonoBehaviour
 			{
 				int bmonth = 0;
 
-				int[] ea = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] ea = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthmonth = 0;
 				int birthday = 0;
@@ -2462,42 +2462,42 @@ public class app_4_numerology : MonoBehaviour
 				tsum = birthmonth + birthday + sum;
 				sum = 0;
 
-				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 					sum = 1;
 				else if (tsum == 2 || tsum == 20)
 					sum = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 					sum = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 					sum = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 					sum = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 					sum = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 					sum = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 					sum = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 					sum = 9;
-				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 					sum = 11;
 				else if (tsum == 22)
 					sum = 22;
 
-				// The first life period is shown as the raw month. Months 10 and 12 display no
-				// number, but the text switch below still maps them.
+				// The first life period is the month. Months 10 and 12 reduce to 1 and 3 in the
+				// number list and the text switch below, and 11 is kept.
 				bmonth = return_birth_month();
 
 				LABlabel = "<size=50>※";
 				LABlabel += "201|123";
 				LABlabel += "※: ";
 
-				if (bmonth == 1)
+				if (bmonth == 1 || bmonth == 10)
 					LABlabel += "1";
 				else if (bmonth == 2)
 					LABlabel += "2";
-				else if (bmonth == 3)
+				else if (bmonth == 3 || bmonth == 12)
 					LABlabel += "3";
 				else if (bmonth == 4)
 					LABlabel += "4";
@@ -2592,7 +2592,7 @@ public class app_4_numerology : MonoBehaviour
 				int period = 0;
 				int bday = 0;
 
-				int[] ea = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] ea = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthmonth = 0;
 				int birthday = 0;
@@ -2608,33 +2608,33 @@ public class app_4_numerology : MonoBehaviour
 				tsum = birthmonth + birthday + sum;
 				sum = 0;
 
-				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 					sum = 1;
 				else if (tsum == 2 || tsum == 20)
 					sum = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 					sum = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 					sum = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 					sum = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 					sum = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 					sum = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 					sum = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 					sum = 9;
-				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 					sum = 11;
 				else if (tsum == 22)
 					sum = 22;
 
 				bday = return_birth_day();
 
-				// The second period reduces the birth day. Day 22 maps to 13, which only selects
-				// reading text 90 and shows no number.
+				// The second period reduces the birth day. Day 22 is stored as 13, which shows 22
+				// and selects reading text 90.
 				if (bday == 1 || bday == 28 || bday == 10 || bday == 19)
 					period = 1;
 				else if (bday == 2 || bday == 20)
@@ -2682,7 +2682,7 @@ public class app_4_numerology : MonoBehaviour
 					LABlabel += "9";
 				else if (period == 11)
 					LABlabel += "11";
-				else if (period == 22)
+				else if (period == 13)
 					LABlabel += "22";
 
 				LABlabel += "</size><br>";
@@ -2763,7 +2763,7 @@ public class app_4_numerology : MonoBehaviour
 				int age = 0;
 				int byear = 0;
 
-				int[] ea = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9};
+				int[] ea = new int[] {3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 22, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3, 2, 1, 9, 8, 7, 6, 5, 4, 3};
 
 				int birthmonth = 0;
 				int birthday = 0;
@@ -2779,71 +2779,71 @@ public class app_4_numerology : MonoBehaviour
 				tsum = birthmonth + birthday + sum;
 				sum = 0;
 
-				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55)
+				if (tsum == 1 || tsum == 10 || tsum == 19 || tsum == 28 || tsum == 37 || tsum == 46 || tsum == 55 || tsum == 64)
 					sum = 1;
 				else if (tsum == 2 || tsum == 20)
 					sum = 2;
-				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48)
+				else if (tsum == 3 || tsum == 12 || tsum == 21 || tsum == 30 || tsum == 39 || tsum == 48 || tsum == 57)
 					sum = 3;
-				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49)
+				else if (tsum == 4 || tsum == 13 || tsum == 31 || tsum == 40 || tsum == 49 || tsum == 58)
 					sum = 4;
-				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 50)
+				else if (tsum == 5 || tsum == 14 || tsum == 23 || tsum == 32 || tsum == 41 || tsum == 50 || tsum == 59)
 					sum = 5;
-				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42)
+				else if (tsum == 6 || tsum == 15 || tsum == 24 || tsum == 33 || tsum == 42 || tsum == 51 || tsum == 60)
 					sum = 6;
-				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 52)
+				else if (tsum == 7 || tsum == 16 || tsum == 25 || tsum == 34 || tsum == 43 || tsum == 52 || tsum == 61)
 					sum = 7;
-				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53)
+				else if (tsum == 8 || tsum == 17 || tsum == 26 || tsum == 35 || tsum == 44 || tsum == 53 || tsum == 62)
 					sum = 8;
-				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54)
+				else if (tsum == 9 || tsum == 18 || tsum == 27 || tsum == 36 || tsum == 45 || tsum == 54 || tsum == 63)
 					sum = 9;
-				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47)
+				else if (tsum == 11 || tsum == 29 || tsum == 38 || tsum == 47 || tsum == 56 || tsum == 65)
 					sum = 11;
 				else if (tsum == 22)
 					sum = 22;
 
 				byear = return_birth_year();
 
-				// The third period groups birth years by a fixed year list, not by arithmetic. A
-				// year outside these lists leaves age at 0, and nothing is appended. Years in the
-				// 13 group select text 90 without showing a number.
-				if (byear == 1927 || byear == 1936 || byear == 1945 || byear == 1954 || byear == 1963 || byear == 1972 || byear == 1981 || byear == 1990 || byear == 1999 || byear == 2008 || byear == 2017)
+				// The third period groups birth years by a fixed year list, not by arithmetic. The
+				// lists hold 1920 to 2028 by digit sum, reduced as the year table reduces it. The 13
+				// group (digit sum 22) shows 22 and selects text 90.
+				if (byear == 1927 || byear == 1936 || byear == 1945 || byear == 1954 || byear == 1963 || byear == 1972 || byear == 1981 || byear == 1990 || byear == 1999 || byear == 2008 || byear == 2017 || byear == 2026)
 				{
 					age = 1;
 				}
-				else if (byear == 1928 || byear == 1937 || byear == 1946 || byear == 1955 || byear == 1964 || byear == 1973 || byear == 1982 || byear == 1991 || byear == 2000 || byear == 2009 || byear == 2018)
+				else if (byear == 1928 || byear == 1937 || byear == 1946 || byear == 1955 || byear == 1964 || byear == 1973 || byear == 1982 || byear == 1991 || byear == 2000 || byear == 2009 || byear == 2018 || byear == 2027)
 				{
 					age = 2;
 				}
-				else if (byear == 1929 || byear == 1938 || byear == 1947 || byear == 1956 || byear == 1965 || byear == 1974 || byear == 1983 || byear == 1992 || byear == 2001 || byear == 2010 || byear == 2019)
+				else if (byear == 1920 || byear == 1929 || byear == 1938 || byear == 1947 || byear == 1956 || byear == 1965 || byear == 1974 || byear == 1983 || byear == 1992 || byear == 2001 || byear == 2010 || byear == 2019 || byear == 2028)
 				{
 					age = 3;
 				}
-				else if (byear == 1930)
+				else if (byear == 1921 || byear == 1930 || byear == 2002 || byear == 2011 || byear == 2020)
 				{
 					age = 4;
 				}
-				else if (byear == 1939 || byear == 1948 || byear == 1957 || byear == 1966 || byear == 1975 || byear == 1984 || byear == 1993 || byear == 2002 || byear == 2011 || byear == 2020)
+				else if (byear == 1939 || byear == 1948 || byear == 1957 || byear == 1966 || byear == 1975 || byear == 1984 || byear == 1993)
 				{
 					age = 13;
 				}
-				else if (byear == 1931 || byear == 1940 || byear == 1949 || byear == 1958 || byear == 1967 || byear == 1976 || byear == 1985 || byear == 1994 || byear == 2003 || byear == 2012 || byear == 2021)
+				else if (byear == 1922 || byear == 1931 || byear == 1940 || byear == 1949 || byear == 1958 || byear == 1967 || byear == 1976 || byear == 1985 || byear == 1994 || byear == 2003 || byear == 2012 || byear == 2021)
 				{
 					age = 5;
 				}
-				else if (byear == 1932 || byear == 1941 || byear == 1950 || byear == 1959 || byear == 1968 || byear == 1977 || byear == 1986 || byear == 1995 || byear == 2004 || byear == 2013 || byear == 2022)
+				else if (byear == 1923 || byear == 1932 || byear == 1941 || byear == 1950 || byear == 1959 || byear == 1968 || byear == 1977 || byear == 1986 || byear == 1995 || byear == 2004 || byear == 2013 || byear == 2022)
 				{
 					age = 6;
 				}
-				else if (byear == 1933 || byear == 1942 || byear == 1951 || byear == 1960 || byear == 1969 || byear == 1978 || byear == 1987 || byear == 1996 || byear == 2005 || byear == 2014 || byear == 2023)
+				else if (byear == 1924 || byear == 1933 || byear == 1942 || byear == 1951 || byear == 1960 || byear == 1969 || byear == 1978 || byear == 1987 || byear == 1996 || byear == 2005 || byear == 2014 || byear == 2023)
 				{
 					age = 7;
 				}
-				else if (byear == 1925 || byear == 1934 || byear == 1943 || byear == 1952 || byear == 1961 || byear == 1970 || byear == 1979 || byear == 1988 || byear == 1997 || byear == 2006 || byear == 2015 || byear == 2025)
+				else if (byear == 1925 || byear == 1934 || byear == 1943 || byear == 1952 || byear == 1961 || byear == 1970 || byear == 1979 || byear == 1988 || byear == 1997 || byear == 2006 || byear == 2015 || byear == 2024)
 				{
 					age = 8;
 				}
-				else if (byear == 1926 || byear == 1935 || byear == 1944 || byear == 1953 || byear == 1962 || byear == 1971 || byear == 1980 || byear == 1989 || byear == 1998 || byear == 2007 || byear == 2016 || byear == 2026)
+				else if (byear == 1926 || byear == 1935 || byear == 1944 || byear == 1953 || byear == 1962 || byear == 1971 || byear == 1980 || byear == 1989 || byear == 1998 || byear == 2007 || byear == 2016 || byear == 2025)
 				{
 					age = 9;
 				}
@@ -2872,7 +2872,7 @@ public class app_4_numerology : MonoBehaviour
 					LABlabel += "9";
 				else if (age == 11)
 					LABlabel += "11";
-				else if (age == 22)
+				else if (age == 13)
 					LABlabel += "22";
 
 				LABlabel += "</size><br>";
@@ -4685,6 +4685,7 @@ public class app_4_numerology : MonoBehaviour
 			if (timenow > waituntil)
 			{
 				float axisUpDown = Input.GetAxis("Vertical");
+				UpDownAxisValue = axisUpDown;
 				float axisLeftRight = Input.GetAxis("Horizontal");
 
 				// Vertical movement only changes focus on page 1. On text pages up/down are left

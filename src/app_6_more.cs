@@ -879,7 +879,7 @@ public class app_6_more : MonoBehaviour {
 				birthday_answer = 17;
 			} else if (themonth == 1 && theday >= 8 && theday <= 17) {
 				birthday_answer = 5;
-			} else if (themonth == 1 && theday >= 18 && theday <= 27) {
+			} else if (themonth == 1 && theday >= 18 && theday <= 28) {
 				birthday_answer = 16;
 			} else if (themonth == 2 && theday >= 0 && theday <= 9) {
 				birthday_answer = 19;
@@ -1144,12 +1144,10 @@ public class app_6_more : MonoBehaviour {
 			int themonth = return_birth_month() - 1;
 			int theday = return_birth_day() - 1;
 
-			// Same zero-based day ranges as the colour table, but mapped to tree answers. This
-			// range stops at day 30, so 1 January (day 0) falls into the next branch and gives
-			// answer 10.
-			if (themonth == 11 && theday >= 22 && theday <= 30) {
+			// Same zero-based day ranges as the colour table, but mapped to tree answers.
+			if (themonth == 11 && theday >= 22 || themonth == 0 && theday <= 0) {
 				birthday_answer = 1;
-			} else if (themonth == 0 && theday >= 0 && theday <= 10) {
+			} else if (themonth == 0 && theday >= 1 && theday <= 10) {
 				birthday_answer = 10;
 			} else if (themonth == 0 && theday >= 11 && theday <= 23) {
 				birthday_answer = 8;
@@ -1159,7 +1157,7 @@ public class app_6_more : MonoBehaviour {
 				birthday_answer = 18;
 			} else if (themonth == 1 && theday >= 8 && theday <= 17) {
 				birthday_answer = 5;
-			} else if (themonth == 1 && theday >= 18 && theday <= 27) {
+			} else if (themonth == 1 && theday >= 18 && theday <= 28) {
 				birthday_answer = 17;
 			} else if (themonth == 2 && theday >= 0 && theday <= 9) {
 				birthday_answer = 21;
@@ -2122,6 +2120,7 @@ public class app_6_more : MonoBehaviour {
 	    // the repeat working when the time scale changes.
 	    if (quitTime > waituntil) {
 	      float upDown = Input.GetAxis("Vertical");
+	      UpDownAxisValue = upDown;
 	      float leftRight = Input.GetAxis("Horizontal");
 
 	      // Up and down only move focus on page 1, because on page 2 the vertical axis scrolls the

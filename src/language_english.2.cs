@@ -4,7 +4,7 @@ using UnityEngine;
 /// Holds all of the app's English text in one lookup. Every string is picked by a section number
 /// and an entry number, and nothing is cached or stored between calls.
 /// </summary>
-public class language_english : MonoBehaviour
+public partial class language_english : MonoBehaviour
 {
     /// <summary>
     /// num selects the section and no selects the entry inside it. Sections 1 to 15 and 121 to 123

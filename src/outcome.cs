@@ -1396,12 +1396,12 @@ public class outcome : MonoBehaviour
         else if (my_sign == 2) { temp_text += "201|80"; }
         else if (my_sign == 3) { temp_text += "201|83"; }
         else if (my_sign == 4) { temp_text += "201|86"; }
-        else if (my_sign == 5) { temp_text += "201|76"; }
+        else if (my_sign == 5) { temp_text += "201|78"; }
         else if (my_sign == 6) { temp_text += "201|81"; }
         else if (my_sign == 7) { temp_text += "201|84"; }
         else if (my_sign == 8) { temp_text += "201|87"; }
         else if (my_sign == 9) { temp_text += "201|79"; }
-        else if (my_sign == 10) { temp_text += "201|72"; }
+        else if (my_sign == 10) { temp_text += "201|82"; }
         else if (my_sign == 11) { temp_text += "201|85"; }
         else if (my_sign == 12) { temp_text += "201|88"; }
 

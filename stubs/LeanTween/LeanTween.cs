@@ -13,11 +13,11 @@ public class LTDescr
 	internal float time, passed, delay;
 	internal LeanTweenType ease = LeanTweenType.linear;
 	internal Action<float> step;
-	internal Action onUpdateFloat;
+	// called with the eased ratio, hands the caller its value
 	Action<float> onUpdate;
 	Action onComplete;
 
-	public LTDescr setOnUpdate(Action<float> onUpdate) { this.onUpdate = onUpdate; return this; }
+	public LTDescr setOnUpdate(Action<float> onUpdate) { return Typed(onUpdate); }
 	public LTDescr setOnUpdate(Action<Vector2> onUpdate) { return Typed(onUpdate); }
 	public LTDescr setOnUpdate(Action<Vector3> onUpdate) { return Typed(onUpdate); }
 	public LTDescr setOnUpdate(Action<Color> onUpdate) { return Typed(onUpdate); }
@@ -36,7 +36,7 @@ public class LTDescr
 		float ratio = time <= 0f ? 1f : Mathf.Clamp01(passed / time);
 		float eased = LeanTween.Ease(ease, ratio);
 		if (step != null) step(eased);
-		if (onUpdate != null) onUpdate(valueAt == null ? eased : (float)valueAt(eased) is float f ? f : eased);
+		if (onUpdate != null) onUpdate(eased);
 		if (ratio < 1f) return false;
 		if (onComplete != null) onComplete();
 		return true;

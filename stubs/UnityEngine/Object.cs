@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -194,6 +195,10 @@ namespace UnityEngine
 			return default(T);
 		}
 
+		public Component GetComponent(Type type) { return components.Find(type.IsInstanceOfType); }
+
+		public T[] GetComponents<T>() { return components.OfType<T>().ToArray(); }
+
 		public T GetComponentInChildren<T>()
 		{
 			T own = GetComponent<T>();
@@ -211,7 +216,7 @@ namespace UnityEngine
 		public Component AddComponent(Type type)
 		{
 			foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
-				if (GetType().GetMethod("GetComponent", Type.EmptyTypes).MakeGenericMethod(r.m_Type0).Invoke(this, null) == null)
+				if (GetComponent(r.m_Type0) == null)
 					AddComponent(r.m_Type0);
 			var c = (Component)Activator.CreateInstance(type);
 			c.gameObject = this;

@@ -1,0 +1,142 @@
+// Builds each scene in code, as the engine's scene files would: the scene's scripts on their objects, and
+// every public field set by one pass, as the inspector would.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using TMPro;
+using UnityEngine;
+
+public static class Scenes
+{
+	// the scene's controller (on the object "Game", with the four language components) and its other scripts
+	static readonly Dictionary<string, Type[]> contents = new Dictionary<string, Type[]>
+	{
+		{ "start", new[] { typeof(app_0_main), typeof(start_animator_helper), typeof(transitions), typeof(trophies), typeof(demo), typeof(achievments) } },
+		{ "biorithms", new[] { typeof(app_1_biorithms), typeof(card_biorithms) } },
+		{ "horoscope", new[] { typeof(app_2_horoscope), typeof(card_astrology), typeof(choose_sign), typeof(yearly_horoscope) } },
+		{ "matchmaking", new[] { typeof(app_3_matchmaking), typeof(card_matchmaking) } },
+		{ "numerology", new[] { typeof(app_4_numerology), typeof(card_numerology) } },
+		{ "zodiacinfo", new[] { typeof(app_5_zodiacinfo), typeof(card_zodiacinfo), typeof(choose_sign) } },
+		{ "more", new[] { typeof(app_6_more), typeof(card_more) } },
+		{ "multiplayer", new[] { typeof(app_7_multiplayer), typeof(multiplayer), typeof(multiplayer_controller) } },
+	};
+
+	static readonly Type[] languages = { typeof(language_english), typeof(language_greek), typeof(language_german), typeof(language_french) };
+	static readonly Dictionary<string, Type> prefabs = new Dictionary<string, Type> { { "Prefab_Popup", typeof(popup) }, { "Prefab_FindDate", typeof(finddate) } };
+	static readonly Queue<MonoBehaviour> unfilled = new Queue<MonoBehaviour>();
+
+	public static void Build(string name)
+	{
+		Engine.Load(() =>
+		{
+			new GameObject("Main Camera").AddComponent<Camera>();
+			Type[] types = contents[name];
+			GameObject game = new GameObject("Game");
+			unfilled.Enqueue((MonoBehaviour)game.AddComponent(types[0]));
+			foreach (Type t in languages) game.AddComponent(t);
+			foreach (Type t in types.Skip(1)) Script(t);
+			if (name == "start")
+			{
+				// the settings panel and the profile cards are app_0_main's own panels
+				var main = game.GetComponent<app_0_main>();
+				main.obj_settings = Script(typeof(settings)).gameObject;
+				main.obj_karteles = Script(typeof(karteles)).gameObject;
+				main.obj_karteles.name = "Karteles";
+			}
+			while (unfilled.Count > 0) Fill(unfilled.Dequeue(), false);
+			// the wipe's out-transition, when complete, goes on to the next scene
+			foreach (GameObject go in Engine.SceneObjects().ToArray())
+				if (go.GetComponent<transitions>() is transitions t) t.WipeScreen.OnTransitionOutComplete = t.GotoPista;
+		});
+	}
+
+	static MonoBehaviour Script(Type t)
+	{
+		var script = (MonoBehaviour)new GameObject(t.Name).AddComponent(t);
+		unfilled.Enqueue(script);
+		return script;
+	}
+
+	// The scene's object of a script type, made where the scene has none.
+	static MonoBehaviour SceneScript(Type t)
+	{
+		foreach (GameObject go in Engine.SceneObjects())
+			if (go.GetComponent(t) is MonoBehaviour mb) return mb;
+		return Script(t);
+	}
+
+	static bool IsScriptType(Type t) { return t.Assembly == typeof(app_0_main).Assembly && typeof(MonoBehaviour).IsAssignableFrom(t); }
+
+	// A TextMeshProUGUI and the languageSet that shows on it are one object: txt_X with lng_X,
+	// ugui_text_X with lng_text_X, profile_hanging_text with profile_hanging_lang.
+	static string TextKey(string field)
+	{
+		foreach (string p in new[] { "txt_", "lng_", "ugui_" }) if (field.StartsWith(p)) field = field.Substring(p.Length);
+		foreach (string s in new[] { "_text", "_lang" }) if (field.EndsWith(s) && field.Length > s.Length) field = field.Substring(0, field.Length - s.Length);
+		return field;
+	}
+
+	// Sets every public field of the script that is still empty, as the inspector would.
+	static void Fill(MonoBehaviour script, bool inPrefab)
+	{
+		FieldInfo[] fields = script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance);
+		var texts = new Dictionary<string, GameObject>();
+		foreach (FieldInfo f in fields.OrderBy(f => f.FieldType == typeof(TextMeshProUGUI) ? 0 : 1))
+		{
+			Type t = f.FieldType;
+			object value = f.GetValue(script);
+			if (t == typeof(Color))
+			{
+				if ((Color)value == new Color(0f, 0f, 0f, 0f)) f.SetValue(script, Color.white);
+				continue;
+			}
+			if (value != null && !(value is UnityEngine.Object o && o == null)) continue;
+			if (IsScriptType(t))
+			{
+				// several fields of one type (outcome_M1..M5) get one object each
+				if (fields.Count(g => g.FieldType == t) > 1)
+				{
+					MonoBehaviour own = Script(t);
+					own.gameObject.name = f.Name;
+					f.SetValue(script, own);
+				}
+				else if (!inPrefab) f.SetValue(script, SceneScript(t));
+			}
+			else if (t == typeof(GameObject))
+				f.SetValue(script, prefabs.TryGetValue(f.Name, out Type p) ? Prefab(f.Name, p) : Child(script, f.Name));
+			else if (t == typeof(Sprite))
+				f.SetValue(script, new Sprite { name = f.Name });
+			else if (typeof(Component).IsAssignableFrom(t))
+			{
+				GameObject go;
+				if (t == typeof(TextMeshProUGUI) || t == typeof(languageSet))
+				{
+					string key = TextKey(f.Name);
+					if (!texts.TryGetValue(key, out go)) texts[key] = go = Child(script, f.Name);
+				}
+				else go = Child(script, f.Name);
+				Component c = typeof(Transform).IsAssignableFrom(t) ? go.transform : go.GetComponent(t) ?? go.AddComponent(t);
+				f.SetValue(script, c);
+			}
+		}
+	}
+
+	static GameObject Child(Component owner, string name)
+	{
+		var go = new GameObject(name);
+		go.transform.SetParent(owner.transform, false);
+		return go;
+	}
+
+	// A prefab: an asset outside the scene that Instantiate copies, with its script and the script's own parts.
+	static GameObject Prefab(string name, Type script)
+	{
+		return Engine.MakeAsset(() =>
+		{
+			var go = new GameObject(name);
+			Fill((MonoBehaviour)go.AddComponent(script), true);
+			return go;
+		});
+	}
+}
