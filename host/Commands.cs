@@ -62,10 +62,10 @@ public static class Commands
 			case "type":
 			{
 				MonoBehaviour target = Find(w[1]);
-				if (target == null) return "no " + w[1] + " in this scene";
+				if (target == null) return "no " + w[1] + " in this scene\n";
 				object[] args = w.Length < 4 ? new object[0] : w[0] == "type" ? new object[] { string.Join(" ", w.Skip(3)) } : new object[] { int.Parse(w[3]) };
 				MethodInfo m = target.GetType().GetMethods().FirstOrDefault(x => x.Name == w[2] && x.GetParameters().Length == args.Length);
-				if (m == null) return "no " + w[1] + "." + w[2];
+				if (m == null) return "no " + w[1] + "." + w[2] + "\n";
 				m.Invoke(target, args);
 				Frame();
 				return "";

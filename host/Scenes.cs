@@ -13,17 +13,19 @@ public static class Scenes
 	static readonly Dictionary<string, Type[]> contents = new Dictionary<string, Type[]>
 	{
 		{ "start", new[] { typeof(app_0_main), typeof(start_animator_helper), typeof(transitions), typeof(trophies), typeof(demo), typeof(achievments) } },
-		{ "biorithms", new[] { typeof(app_1_biorithms), typeof(card_biorithms) } },
-		{ "horoscope", new[] { typeof(app_2_horoscope), typeof(card_astrology), typeof(choose_sign), typeof(yearly_horoscope) } },
-		{ "matchmaking", new[] { typeof(app_3_matchmaking), typeof(card_matchmaking) } },
-		{ "numerology", new[] { typeof(app_4_numerology), typeof(card_numerology) } },
-		{ "zodiacinfo", new[] { typeof(app_5_zodiacinfo), typeof(card_zodiacinfo), typeof(choose_sign) } },
-		{ "more", new[] { typeof(app_6_more), typeof(card_more) } },
-		{ "multiplayer", new[] { typeof(app_7_multiplayer), typeof(multiplayer), typeof(multiplayer_controller) } },
+		{ "biorithms", new[] { typeof(app_1_biorithms), typeof(card_biorithms), typeof(transitions), typeof(demo), typeof(achievments), typeof(input_emails_internet) } },
+		{ "horoscope", new[] { typeof(app_2_horoscope), typeof(card_astrology), typeof(choose_sign), typeof(yearly_horoscope), typeof(transitions), typeof(achievments), typeof(input_emails_internet) } },
+		{ "matchmaking", new[] { typeof(app_3_matchmaking), typeof(card_matchmaking), typeof(transitions), typeof(achievments), typeof(input_emails_internet) } },
+		{ "numerology", new[] { typeof(app_4_numerology), typeof(card_numerology), typeof(transitions), typeof(achievments), typeof(input_emails_internet) } },
+		{ "zodiacinfo", new[] { typeof(app_5_zodiacinfo), typeof(card_zodiacinfo), typeof(choose_sign), typeof(transitions), typeof(demo), typeof(achievments), typeof(input_emails_internet) } },
+		{ "more", new[] { typeof(app_6_more), typeof(card_more), typeof(transitions), typeof(demo), typeof(achievments), typeof(input_emails_internet) } },
+		{ "multiplayer", new[] { typeof(app_7_multiplayer), typeof(multiplayer), typeof(multiplayer_controller), typeof(yearly_horoscope), typeof(transitions), typeof(input_emails_internet) } },
 	};
 
 	static readonly Type[] languages = { typeof(language_english), typeof(language_greek), typeof(language_german), typeof(language_french) };
 	static readonly Dictionary<string, Type> prefabs = new Dictionary<string, Type> { { "Prefab_Popup", typeof(popup) }, { "Prefab_FindDate", typeof(finddate) } };
+	// objects of GameObject fields whose image the scripts read
+	static readonly string[] imaged = { "back_back", "button_yes" };
 	static readonly Queue<MonoBehaviour> unfilled = new Queue<MonoBehaviour>();
 
 	public static void Build(string name)
@@ -45,9 +47,13 @@ public static class Scenes
 				main.obj_karteles.name = "Karteles";
 			}
 			while (unfilled.Count > 0) Fill(unfilled.Dequeue(), false);
-			// the wipe's out-transition, when complete, goes on to the next scene
 			foreach (GameObject go in Engine.SceneObjects().ToArray())
+			{
+				// the wipe's out-transition, when complete, goes on to the next scene
 				if (go.GetComponent<transitions>() is transitions t) t.WipeScreen.OnTransitionOutComplete = t.GotoPista;
+				// the e-mail dialog waits hidden until a screen opens it
+				if (go.GetComponent<input_emails_internet>() != null) go.SetActive(false);
+			}
 		});
 	}
 
@@ -58,12 +64,12 @@ public static class Scenes
 		return script;
 	}
 
-	// The scene's object of a script type, made where the scene has none.
+	// The scene's object of a script type; none where the scene has none.
 	static MonoBehaviour SceneScript(Type t)
 	{
 		foreach (GameObject go in Engine.SceneObjects())
 			if (go.GetComponent(t) is MonoBehaviour mb) return mb;
-		return Script(t);
+		return null;
 	}
 
 	static bool IsScriptType(Type t) { return t.Assembly == typeof(app_0_main).Assembly && typeof(MonoBehaviour).IsAssignableFrom(t); }
@@ -104,7 +110,11 @@ public static class Scenes
 				else if (!inPrefab) f.SetValue(script, SceneScript(t));
 			}
 			else if (t == typeof(GameObject))
-				f.SetValue(script, prefabs.TryGetValue(f.Name, out Type p) ? Prefab(f.Name, p) : Child(script, f.Name));
+			{
+				GameObject go = prefabs.TryGetValue(f.Name, out Type p) ? Prefab(f.Name, p) : Child(script, f.Name);
+				if (imaged.Contains(f.Name)) go.AddComponent<UnityEngine.UI.Image>();
+				f.SetValue(script, go);
+			}
 			else if (t == typeof(Sprite))
 				f.SetValue(script, new Sprite { name = f.Name });
 			else if (typeof(Component).IsAssignableFrom(t))

@@ -3,8 +3,9 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
-public enum LeanTweenType { notUsed, linear, easeOutQuad, easeInQuad, easeInOutQuad, easeInSine, easeOutSine, easeInOutSine, easeOutExpo, easeOutBounce }
+public enum LeanTweenType { notUsed, linear, easeInOutQuad, easeInSine, easeOutSine, easeInOutSine, easeOutExpo, easeOutBounce }
 
 public class LTDescr
 {
@@ -90,21 +91,13 @@ public static class LeanTween
 		return Add(gameObject, time, null, t => tr.localEulerAngles = new Vector3(tr.localEulerAngles.x, tr.localEulerAngles.y, from + (to - from) * t));
 	}
 
-	public static LTDescr scale(GameObject gameObject, Vector3 to, float time)
+	// the alpha of the UI element's image
+	public static LTDescr alpha(RectTransform rectTransform, float to, float time)
 	{
-		Transform tr = gameObject.transform;
-		Vector3 from = tr.localScale;
-		return Add(gameObject, time, null, t => tr.localScale = from + (to - from) * t);
+		Image image = rectTransform.gameObject.GetComponent<Image>();
+		float from = image.color.a;
+		return Add(rectTransform.gameObject, time, null, t => image.color = new Color(image.color.r, image.color.g, image.color.b, from + (to - from) * t));
 	}
-
-	// the alpha of the object's CanvasGroup
-	public static LTDescr alpha(GameObject gameObject, float to, float time)
-	{
-		CanvasGroup group = gameObject.GetComponent<CanvasGroup>();
-		float from = group.alpha;
-		return Add(gameObject, time, null, t => group.alpha = from + (to - from) * t);
-	}
-	public static LTDescr alpha(RectTransform rectTransform, float to, float time) { return alpha(rectTransform.gameObject, to, time); }
 
 	public static void cancel(int uniqueId) { tweens.RemoveAll(d => d.id == uniqueId); }
 	public static void cancel(GameObject gameObject) { tweens.RemoveAll(d => d.target == gameObject); }
@@ -113,8 +106,6 @@ public static class LeanTween
 	{
 		switch (type)
 		{
-			case LeanTweenType.easeInQuad: return t * t;
-			case LeanTweenType.easeOutQuad: return t * (2f - t);
 			case LeanTweenType.easeInOutQuad: return t < 0.5f ? 2f * t * t : 1f - 2f * (1f - t) * (1f - t);
 			case LeanTweenType.easeInSine: return 1f - Mathf.Cos(t * Mathf.PI / 2f);
 			case LeanTweenType.easeOutSine: return Mathf.Sin(t * Mathf.PI / 2f);

@@ -1,0 +1,38 @@
+// Starts the program as host/ does, on a new profile file, and drives it with the program's own commands.
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+static class Play
+{
+	// A first run: nothing saved, the given scene after its intro.
+	public static void Start(string scene = "start")
+	{
+		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N")));
+		PlayerPrefs.Reload();
+		typeof(globals).TypeInitializer.Invoke(null, null);
+		Time.timeScale = 1f;
+		Commands.Start(scene);
+		Do("wait 1.5");
+	}
+
+	// Runs the commands; returns what they and the program printed.
+	public static string Do(params string[] commands)
+	{
+		TextWriter was = Console.Out;
+		var printed = new StringWriter();
+		Console.SetOut(printed);
+		try
+		{
+			foreach (string c in commands) printed.Write(Commands.Run(c));
+		}
+		finally { Console.SetOut(was); }
+		return printed.ToString();
+	}
+
+	// What the screen shows now.
+	public static string Screen { get { return Commands.Show(); } }
+}
