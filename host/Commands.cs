@@ -63,7 +63,8 @@ public static class Commands
 			{
 				MonoBehaviour target = Find(w[1]);
 				if (target == null) return "no " + w[1] + " in this scene\n";
-				object[] args = w.Length < 4 ? new object[0] : w[0] == "type" ? new object[] { string.Join(" ", w.Skip(3)) } : new object[] { int.Parse(w[3]) };
+				// `type` without text hands over an emptied field ("")
+				object[] args = w[0] == "type" ? new object[] { string.Join(" ", w.Skip(3)) } : w.Length < 4 ? new object[0] : new object[] { int.Parse(w[3]) };
 				MethodInfo m = target.GetType().GetMethods().FirstOrDefault(x => x.Name == w[2] && x.GetParameters().Length == args.Length);
 				if (m == null) return "no " + w[1] + "." + w[2] + "\n";
 				m.Invoke(target, args);

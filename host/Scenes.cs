@@ -72,7 +72,8 @@ public static class Scenes
 		return null;
 	}
 
-	static bool IsScriptType(Type t) { return t.Assembly == typeof(app_0_main).Assembly && typeof(MonoBehaviour).IsAssignableFrom(t); }
+	// a languageSet is part of its text's object, not a script of the scene
+	static bool IsScriptType(Type t) { return t.Assembly == typeof(app_0_main).Assembly && typeof(MonoBehaviour).IsAssignableFrom(t) && t != typeof(languageSet); }
 
 	// A TextMeshProUGUI and the languageSet that shows on it are one object: txt_X with lng_X,
 	// ugui_text_X with lng_text_X, profile_hanging_text with profile_hanging_lang.
