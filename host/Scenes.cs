@@ -47,6 +47,13 @@ public static class Scenes
 				main.obj_karteles.name = "Karteles";
 			}
 			while (unfilled.Count > 0) Fill(unfilled.Dequeue(), false);
+			if (name == "multiplayer")
+			{
+				// each result card's number, as the inspector sets it
+				var app = game.GetComponent<app_7_multiplayer>();
+				outcome[] cards = { app.outcome_M1, app.outcome_M2, app.outcome_M3, app.outcome_M4, app.outcome_M5 };
+				for (int n = 0; n < cards.Length; n++) cards[n].which_card = n + 1;
+			}
 			foreach (GameObject go in Engine.SceneObjects().ToArray())
 			{
 				// the wipe's out-transition, when complete, goes on to the next scene
