@@ -1,6 +1,8 @@
 // Starts the program as host/ does, on a new profile file, and drives it with the program's own commands.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -8,12 +10,22 @@ using Xunit;
 
 static class Play
 {
+	// globals as a first run finds them; a static constructor runs once a process, so each start puts them back
+	static readonly Dictionary<FieldInfo, object> firstRun = new Dictionary<FieldInfo, object>();
+
+	static Play()
+	{
+		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N")));
+		foreach (FieldInfo f in typeof(globals).GetFields(BindingFlags.Public | BindingFlags.Static))
+			if (!f.IsLiteral) firstRun[f] = f.GetValue(null) is Array a ? a.Clone() : f.GetValue(null);
+	}
+
 	// A first run: nothing saved, the given scene after its intro.
 	public static void Start(string scene = "start")
 	{
 		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N")));
 		PlayerPrefs.Reload();
-		typeof(globals).TypeInitializer.Invoke(null, null);
+		foreach (var f in firstRun) f.Key.SetValue(null, f.Value is Array a ? a.Clone() : f.Value);
 		Time.timeScale = 1f;
 		Commands.Start(scene);
 		Do("wait 1.5");
