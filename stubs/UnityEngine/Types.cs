@@ -121,8 +121,7 @@ namespace UnityEngine
 
 	public class AudioSource : Behaviour
 	{
-		public int timesPlayed { get; private set; }
-		public void Play() { timesPlayed++; }
+		public void Play() { }
 	}
 
 	public class Sprite : Object { }
