@@ -3,6 +3,7 @@
 static class AnimationEvents
 {
 	// animator: the name of the Animator field that the trigger is set on (the host names each animator object after its field)
+	// trigger#n: the clip that the trigger's n-th setting in the scene plays
 	// at: seconds after the trigger; component: the script type that receives the event; method: its public method (no arguments)
 	public static readonly (string animator, string trigger, float at, string component, string method)[] Table =
 	{
@@ -39,8 +40,8 @@ static class AnimationEvents
 		("card_animator", "card_up", 0f, "card_matchmaking", "PlaySlide"),
 		("card_animator", "card_up", 0.5f, "card_matchmaking", "CardJustStarted"),
 		// "matchmaking_in" is set twice: the first clip brings sign box 1 in (MatchmakingJustStarted), the second box 2 (ClickSignSecondCame)
-		("card_animator", "matchmaking_in", 0.5f, "card_matchmaking", "MatchmakingJustStarted"),
-		("card_animator", "matchmaking_in", 0.5f, "card_matchmaking", "ClickSignSecondCame"),
+		("card_animator", "matchmaking_in#1", 0.5f, "card_matchmaking", "MatchmakingJustStarted"),
+		("card_animator", "matchmaking_in#2", 0.5f, "card_matchmaking", "ClickSignSecondCame"),
 		("card_animator", "card_next", 0.25f, "card_matchmaking", "SetCorrectPageNext"),
 		("card_animator", "card_next", 0.5f, "card_matchmaking", "ClickNextFinished"),
 		("card_animator", "card_previous", 0.25f, "card_matchmaking", "SetCorrectPagePrevious"),

@@ -13,11 +13,13 @@ using UnityEngine.SceneManagement;
 public static class Commands
 {
 	static readonly List<(float at, Animator animator, string component, string method)> events = new List<(float, Animator, string, string)>();
+	// how often each animator's trigger has been set in this scene
+	static readonly Dictionary<(Animator, string), int> timesSet = new Dictionary<(Animator, string), int>();
 
 	// Hooks the scene builder and the animation events into the engine and loads the first scene.
 	public static void Start(string scene)
 	{
-		Engine.SceneBuilder = name => { events.Clear(); Scenes.Build(name); };
+		Engine.SceneBuilder = name => { events.Clear(); timesSet.Clear(); Scenes.Build(name); };
 		Engine.TriggerSet = Played;
 		SceneManager.LoadScene(scene);
 		Frame();
@@ -25,8 +27,10 @@ public static class Commands
 
 	static void Played(Animator animator, string trigger)
 	{
+		timesSet[(animator, trigger)] = timesSet.GetValueOrDefault((animator, trigger)) + 1;
+		string nth = trigger + "#" + timesSet[(animator, trigger)];
 		foreach (var e in AnimationEvents.Table)
-			if (e.animator == animator.gameObject.name && e.trigger == trigger)
+			if (e.animator == animator.gameObject.name && (e.trigger == trigger || e.trigger == nth))
 				events.Add((Time.time + e.at, animator, e.component, e.method));
 	}
 
