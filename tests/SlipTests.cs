@@ -8,20 +8,8 @@ using TMPro;
 using UnityEngine;
 using Xunit;
 
-public class SlipTests : IDisposable
+public class SlipTests
 {
-	// Play.Start does not reset globals (a type initializer runs once), so what these tests set is put back.
-	public SlipTests() { Reset(); }
-	public void Dispose() { Reset(); }
-	static void Reset()
-	{
-		globals.language = 1;
-		globals.players = 1;
-		globals.dialogue_open = 0;
-		globals.user_selected = 0;
-		globals.user_birthDay[0] = globals.user_birthMonth[0] = globals.user_birthYear[0] = 0;
-	}
-
 	static string Do(params string[] commands)
 	{
 		string printed = Play.Do(commands);
@@ -75,7 +63,6 @@ public class SlipTests : IDisposable
 	// Colour and tree readings of scene more for a date set in the date finder.
 	static string[] More(int day, int month)
 	{
-		Reset();
 		Play.Start();
 		Do("scene more", "wait 3", "click app_6_more Touch_ClickDateButton", "wait 1");
 		Do(Enumerable.Repeat("click finddate Touch_Plus1", day).Concat(Enumerable.Repeat("click finddate Touch_Plus2", month)).ToArray());
