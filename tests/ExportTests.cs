@@ -6,11 +6,6 @@ using Xunit;
 
 public class ExportTests
 {
-	static string Shown(string name)
-	{
-		return Play.Screen.Split('\n').First(l => l.StartsWith(name + ": ")).Substring(name.Length + 2);
-	}
-
 	// the one mail opened: subject and body decoded, after checking they went out escaped
 	static (string subject, string body) Mail(string printed, string address)
 	{
@@ -26,7 +21,7 @@ public class ExportTests
 	{
 		Assert.DoesNotContain("no ", Play.Do("click Game Touch_ClickExportButton", "wait 0.5"));
 		Assert.Equal(31, globals.dialogue_open);
-		Assert.Equal("Enter email", Shown("txt_title"));
+		Assert.Equal("Enter email", Play.Shown("txt_title").First());
 	}
 
 	// Job: e-mail export of the biorhythm reading shown on screen.
@@ -35,7 +30,7 @@ public class ExportTests
 	{
 		Play.Start();
 		Play.Do("scene biorithms", "wait 2", "click Game Touch_ClickRightButton", "wait 1");
-		string reading = Shown("txt_big_text");
+		string reading = Play.Shown("txt_big_text").First();
 		int days = (int)(DateTime.Now - new DateTime(1980, 1, 1)).TotalDays;
 		int physical = (int)(100f * Mathf.Sin(2 * 3.14159f * days / 23));
 		int dialogue = globals.dialogue_open, focus = globals.joystickno;
@@ -61,7 +56,7 @@ public class ExportTests
 			("a@b", "Please input a valid email."), ("a@b@c.d", "Please input a valid email."), ("a@b.c d", "Please input a valid email.") })
 		{
 			Assert.DoesNotContain("OpenURL", Play.Do("type input_emails_internet Event_Email_Changed " + address, "click input_emails_internet Touch_ClickSend", "wait 0.5"));
-			Assert.Equal(message, Shown("txt_message"));
+			Assert.Equal(message, Play.Shown("txt_message").First());
 			Assert.Equal(31, globals.dialogue_open);
 		}
 		Assert.DoesNotContain("OpenURL", Play.Do("type input_emails_internet Event_Email_Changed a@b.c", "click input_emails_internet Touch_ClickCancel", "wait 0.5"));
@@ -84,7 +79,7 @@ public class ExportTests
 		Play.Do("scene multiplayer", "wait 2", "type multiplayer SetName Leona", "click multiplayer Touch_ClickDateButton", "wait 1", "click finddate Touch_Minus2", "click finddate Touch_ClickExitDatePicker", "wait 1", "click multiplayer Touch_ClickNext", "wait 2",
 			"type multiplayer SetName Max", "click multiplayer Touch_ClickDateButton", "wait 1", "click finddate Touch_Plus1", "click finddate Touch_ClickExitDatePicker", "wait 1", "click multiplayer Touch_ClickNext", "wait 3");
 		var app = GameObject.Find("Game").GetComponent<app_7_multiplayer>();
-		Assert.Equal("Export conclusion", Shown("txt_email"));
+		Assert.Equal("Export conclusion", Play.Shown("txt_email").First());
 		Assert.Equal(new[] { "Leona", "Max" }, new[] { app.outcome_M1.ReturnNameTagMultiplayer(), app.outcome_M2.ReturnNameTagMultiplayer() });
 		Assert.DoesNotContain("no ", Play.Do("click multiplayer_controller Touch_ClickExportButton", "wait 0.5"));
 		var mail = Mail(Play.Do("type input_emails_internet Event_Email_Changed a@b.c", "click input_emails_internet Touch_ClickSend", "wait 0.5"), "a@b.c");

@@ -7,14 +7,6 @@ public class MenuTests
 {
 	static T Lang<T>() where T : Component { return GameObject.Find("Game").GetComponent<T>(); }
 
-	// runs the commands and checks that each click found its target
-	static string Do(params string[] commands)
-	{
-		string printed = Play.Do(commands);
-		Assert.DoesNotMatch(@"(?m)^no \S+( in this scene|\.\w+)$", printed);
-		return printed;
-	}
-
 	// what a new run reads from the saved prefs (TypeInitializer.Invoke would not run globals' static constructor again)
 	static void Reload()
 	{
@@ -27,12 +19,12 @@ public class MenuTests
 	public void ProfileCardNamesTheMenuProfile()
 	{
 		Play.Start();
-		Do("click app_0_main Touch_ClickKarteles", "wait 1", "click karteles Touch_ClickProfile 2",
+		Play.Do("click app_0_main Touch_ClickKarteles", "wait 1", "click karteles Touch_ClickProfile 2",
 			"type karteles UpdateNameInput Leona", "click karteles Touch_ClickBirthdate", "wait 1",
 			"click finddate Touch_Plus1", "click finddate Touch_Plus1", "click finddate Touch_Minus2", "click finddate Touch_Minus3",
 			"click finddate Touch_ClickExitDatePicker", "wait 1");
 		Assert.Contains("txt_birthdate: " + new DateTime(1979, 12, 2).ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture) + "\n", Play.Screen);
-		Do("click karteles Touch_ClickCloseKarteles", "wait 2");
+		Play.Do("click karteles Touch_ClickCloseKarteles", "wait 2");
 		Assert.Contains("profile_hanging_text: Leona\n", Play.Screen);
 		Assert.DoesNotContain("txt_label_name", Play.Screen);
 		globals.user_name[2] = "no name";
@@ -46,9 +38,9 @@ public class MenuTests
 	public void EmptyProfileNameIsRefused()
 	{
 		Play.Start();
-		Do("click app_0_main Touch_ClickKarteles", "wait 1", "type karteles UpdateNameInput Leo", "type karteles UpdateNameInput", "wait 1");
+		Play.Do("click app_0_main Touch_ClickKarteles", "wait 1", "type karteles UpdateNameInput Leo", "type karteles UpdateNameInput", "wait 1");
 		Assert.Contains("txt_message: " + Lang<language_english>().LoadTextMain(10) + "\n", Play.Screen);
-		Do("key Return", "wait 1");
+		Play.Do("key Return", "wait 1");
 		Assert.DoesNotContain("txt_message", Play.Screen);
 		Assert.Contains("txt_name1: Leo\n", Play.Screen);
 		Assert.Equal("Leo", globals.user_name[0]);
@@ -61,13 +53,13 @@ public class MenuTests
 	public void EscapeAsksBeforeQuitting(string answer, bool quits)
 	{
 		Play.Start();
-		Do("key Escape", "wait 1");
+		Play.Do("key Escape", "wait 1");
 		Assert.Contains("txt_message: " + Lang<language_english>().LoadTextUniv(0) + "\n", Play.Screen);
-		Assert.Equal(quits, Do("key " + answer, "wait 1").Contains("Application.Quit"));
+		Assert.Equal(quits, Play.Do("key " + answer, "wait 1").Contains("Application.Quit"));
 		Assert.DoesNotContain("txt_message", Play.Screen);
 		if (!quits)
 		{
-			Do("click app_0_main Touch_ClickKarteles", "wait 1");
+			Play.Do("click app_0_main Touch_ClickKarteles", "wait 1");
 			Assert.Contains("txt_label_name", Play.Screen);
 		}
 	}
@@ -77,10 +69,10 @@ public class MenuTests
 	public void SettingsSwitchTheMenuToGreek()
 	{
 		Play.Start();
-		Do("click app_0_main Touch_ClickMenu", "wait 1");
-		for (int i = 0; i < 4 && globals.language != 2; i++) Do("click settings Touch_ClickLanguage");
+		Play.Do("click app_0_main Touch_ClickMenu", "wait 1");
+		for (int i = 0; i < 4 && globals.language != 2; i++) Play.Do("click settings Touch_ClickLanguage");
 		Assert.Contains("txt_language: Ελληνικά\n", Play.Screen);
-		string rebuilt = Do("click settings Touch_ClickCloseSettings", "wait 3");
+		string rebuilt = Play.Do("click settings Touch_ClickCloseSettings", "wait 3");
 		Assert.Contains("animator short", rebuilt);
 		Assert.DoesNotContain("txt_language", Play.Screen);
 		Assert.Contains("profile_hanging_text: " + Lang<language_greek>().LoadTextMain(6) + "\n", Play.Screen);
@@ -101,12 +93,12 @@ public class MenuTests
 		Play.Start();
 		var en = Lang<language_english>();
 		string locker = "txt_text1: " + en.LoadTextNew(30) + "\ntxt_text2: " + en.LoadTextNew(32) + "\n";
-		Do("click app_0_main " + button, "wait 1");
+		Play.Do("click app_0_main " + button, "wait 1");
 		Assert.Contains(locker, Play.Screen);
-		Assert.Contains("did not go through", Do("click demo Touch_ClickBuyIt", "wait 2"));
+		Assert.Contains("did not go through", Play.Do("click demo Touch_ClickBuyIt", "wait 2"));
 		Assert.StartsWith("scene: start\n", Play.Screen);
 		Assert.Contains(locker, Play.Screen);
-		Do("click demo Touch_ClickKeepLite", "wait 1");
+		Play.Do("click demo Touch_ClickKeepLite", "wait 1");
 		Assert.DoesNotContain("txt_text1", Play.Screen);
 		Assert.StartsWith("scene: start\n", Play.Screen);
 	}
@@ -116,15 +108,15 @@ public class MenuTests
 	public void BiorhythmTrophyShowsInTrophies()
 	{
 		Play.Start();
-		Do("click app_0_main Touch_ClickBiorithms", "wait 3");
+		Play.Do("click app_0_main Touch_ClickBiorithms", "wait 3");
 		for (int page = 1; page <= 5; page++)
 		{
 			Assert.DoesNotContain("txt_unlocked", Play.Screen);
-			Do("click app_1_biorithms Touch_ClickRightButton", "wait 1");
+			Play.Do("click app_1_biorithms Touch_ClickRightButton", "wait 1");
 		}
 		var en = Lang<language_english>();
 		Assert.Contains("txt_title: " + en.LoadTextAchiev(20) + "\n", Play.Screen);
-		Do("click app_1_biorithms Touch_ClickExitButton", "wait 3", "click app_0_main Touch_ClickTrophies", "wait 1");
+		Play.Do("click app_1_biorithms Touch_ClickExitButton", "wait 3", "click app_0_main Touch_ClickTrophies", "wait 1");
 		Assert.Contains("title: " + en.LoadTextAchiev(22) + " (" + 100 / 11 + "%)\n", Play.Screen);
 		var dialog = GameObject.Find("trophies").GetComponent<trophies>();
 		Assert.Equal(Color.black, dialog.text11.color);

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -31,7 +32,7 @@ static class Play
 		Do("wait 1.5");
 	}
 
-	// Runs the commands; returns what they and the program printed.
+	// Runs the commands; returns what they and the program printed. A command whose target is not in the scene fails the test.
 	public static string Do(params string[] commands)
 	{
 		TextWriter was = Console.Out;
@@ -42,9 +43,16 @@ static class Play
 			foreach (string c in commands) printed.Write(Commands.Run(c));
 		}
 		finally { Console.SetOut(was); }
+		Assert.DoesNotMatch("(?m)^no ", printed.ToString());
 		return printed.ToString();
 	}
 
 	// What the screen shows now.
 	public static string Screen { get { return Commands.Show(); } }
+
+	// The texts that the screen shows on the objects of that name.
+	public static string[] Shown(string name)
+	{
+		return Screen.Split('\n').Where(l => l.StartsWith(name + ": ")).Select(l => l.Substring(name.Length + 2)).ToArray();
+	}
 }

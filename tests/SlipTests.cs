@@ -10,18 +10,6 @@ using Xunit;
 
 public class SlipTests
 {
-	static string Do(params string[] commands)
-	{
-		string printed = Play.Do(commands);
-		Assert.DoesNotMatch("(?m)^no ", printed);
-		return printed;
-	}
-
-	static string[] Shown(string name)
-	{
-		return Play.Screen.Split('\n').Where(l => l.StartsWith(name + ": ")).Select(l => l.Substring(name.Length + 2)).ToArray();
-	}
-
 	// Job 1: French e-mail bodies label each score with the section's name (LoadTextUniv), not a main-menu text.
 	[Theory]
 	[InlineData("horoscope", "click choose_sign Touch_ClickThisSign 5", "app_2_horoscope", "Vie,Amour,Argent,Santé")]
@@ -30,15 +18,15 @@ public class SlipTests
 	{
 		Play.Start();
 		globals.language = 4;
-		Do("scene " + scene, "wait 3");
-		Do(route.Split('|'));
-		Do("wait 3");
-		for (int i = 0; i < 4; i++) Do("click " + app + " Touch_ClickRightButton", "wait 3");
-		string sent = Do("click " + app + " Touch_ClickExportButton", "wait 1", "type input_emails_internet Event_Email_Changed a@b.cd", "click input_emails_internet Touch_ClickSend");
+		Play.Do("scene " + scene, "wait 3");
+		Play.Do(route.Split('|'));
+		Play.Do("wait 3");
+		for (int i = 0; i < 4; i++) Play.Do("click " + app + " Touch_ClickRightButton", "wait 3");
+		string sent = Play.Do("click " + app + " Touch_ClickExportButton", "wait 1", "type input_emails_internet Event_Email_Changed a@b.cd", "click input_emails_internet Touch_ClickSend");
 		string body = Uri.UnescapeDataString(Regex.Match(sent, "&body=(\\S*)").Groups[1].Value);
 		string[] label = labels.Split(',');
 		for (int i = 0; i < label.Length; i++)
-			Assert.Contains(label[i] + ": " + Shown("face_score" + (i + 1)).Single(), body);
+			Assert.Contains(label[i] + ": " + Play.Shown("face_score" + (i + 1)).Single(), body);
 	}
 
 	// Job 2: the result cards name Leo's star-stone Red Ruby and Capricorn's Black Onyx, the stones their texts describe.
@@ -47,15 +35,15 @@ public class SlipTests
 	{
 		Play.Start();
 		globals.players = 2;
-		Do("scene multiplayer", "wait 2");
+		Play.Do("scene multiplayer", "wait 2");
 		foreach (var (name, month) in new[] { ("Leona", 8), ("Carol", 1) })
 		{
-			Do("type multiplayer SetName " + name, "click multiplayer Touch_ClickDateButton", "wait 1");
-			Do(Enumerable.Repeat("click finddate Touch_Plus2", month - 1).ToArray());
-			Do("click finddate Touch_ClickExitDatePicker", "wait 1", "click multiplayer Touch_ClickNext", "wait 2");
+			Play.Do("type multiplayer SetName " + name, "click multiplayer Touch_ClickDateButton", "wait 1");
+			Play.Do(Enumerable.Repeat("click finddate Touch_Plus2", month - 1).ToArray());
+			Play.Do("click finddate Touch_ClickExitDatePicker", "wait 1", "click multiplayer Touch_ClickNext", "wait 2");
 		}
-		Assert.Equal(new[] { "<size=46>About Leo</size><br>", "<size=46>About Capricorn</size><br>" }, Shown("ugui_text_yearly").Select(s => s.Substring(0, s.IndexOf("<br>") + 4)));
-		var stones = Shown("ugui_text_stone").Select(s => Regex.Match(s, "^<size=46>(.+)</size><br>Your star-stone is the (.+?)\\.")).ToArray();
+		Assert.Equal(new[] { "<size=46>About Leo</size><br>", "<size=46>About Capricorn</size><br>" }, Play.Shown("ugui_text_yearly").Select(s => s.Substring(0, s.IndexOf("<br>") + 4)));
+		var stones = Play.Shown("ugui_text_stone").Select(s => Regex.Match(s, "^<size=46>(.+)</size><br>Your star-stone is the (.+?)\\.")).ToArray();
 		Assert.Equal(new[] { "Red Ruby", "Black Onyx" }, stones.Select(m => m.Groups[1].Value));
 		Assert.All(stones, m => Assert.Equal(m.Groups[1].Value.ToLower(), m.Groups[2].Value));
 	}
@@ -64,12 +52,12 @@ public class SlipTests
 	static string[] More(int day, int month)
 	{
 		Play.Start();
-		Do("scene more", "wait 3", "click app_6_more Touch_ClickDateButton", "wait 1");
-		Do(Enumerable.Repeat("click finddate Touch_Plus1", day).Concat(Enumerable.Repeat("click finddate Touch_Plus2", month)).ToArray());
-		Do("click finddate Touch_ClickExitDatePicker", "wait 1", "click app_6_more Touch_ClickButtonRight", "wait 2");
-		string colour = Shown("txt_big_text").Single();
-		Do("click app_6_more Touch_ClickExitButton", "wait 2", "click app_6_more Touch_ClickButtonLeft", "wait 2");
-		return new[] { colour, Shown("txt_big_text").Single() };
+		Play.Do("scene more", "wait 3", "click app_6_more Touch_ClickDateButton", "wait 1");
+		Play.Do(Enumerable.Repeat("click finddate Touch_Plus1", day).Concat(Enumerable.Repeat("click finddate Touch_Plus2", month)).ToArray());
+		Play.Do("click finddate Touch_ClickExitDatePicker", "wait 1", "click app_6_more Touch_ClickButtonRight", "wait 2");
+		string colour = Play.Shown("txt_big_text").Single();
+		Play.Do("click app_6_more Touch_ClickExitButton", "wait 2", "click app_6_more Touch_ClickButtonLeft", "wait 2");
+		return new[] { colour, Play.Shown("txt_big_text").Single() };
 	}
 
 	// Job 3: 29 February has the colour and tree of 28 February; 1 January is an Apple tree like 31 December.
@@ -90,7 +78,7 @@ public class SlipTests
 	public void NumerologyReadsEveryBirthDate()
 	{
 		Play.Start();
-		Do("scene numerology", "wait 3");
+		Play.Do("scene numerology", "wait 3");
 		var app = GameObject.Find("Game").GetComponent<app_4_numerology>();
 		var text = GameObject.Find("txt_big_text").GetComponent<TextMeshProUGUI>();
 		BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -117,7 +105,7 @@ public class SlipTests
 				int[] want = { Red(m + d + t), d, c1, c2, Math.Abs(c1 - c2), Math.Abs(f - m) % 9, Red(m + d), Red(t + d), Red(Red(m + d) + Red(t + d)), Red(m + t), Red(m), Red(d), t, (m + d + 1) % 9 + 1 };
 				for (int i = 0; i < pages.Length; i++)
 					Assert.True(want[i].ToString() == Read(d, m, year, i), day.ToString("d MMM yyyy", CultureInfo.InvariantCulture) + ", reading " + pages[i]);
-				if (d == 1) Do("wait 0.2");
+				if (d == 1) Play.Do("wait 0.2");
 			}
 	}
 
@@ -132,12 +120,12 @@ public class SlipTests
 	public void StickScrollsTheReading(string scene, string route)
 	{
 		Play.Start();
-		Do("scene " + scene, "wait 3");
-		Do(route.Split('|'));
-		Do("wait 3");
+		Play.Do("scene " + scene, "wait 3");
+		Play.Do(route.Split('|'));
+		Play.Do("wait 3");
 		Transform content = GameObject.Find("rct_big_text_content").transform;
 		float top = content.localPosition.y;
-		Do("axis Vertical -1", "wait 0.1");
+		Play.Do("axis Vertical -1", "wait 0.1");
 		Assert.True(content.localPosition.y > top, scene + ": the text did not move");
 	}
 
@@ -146,9 +134,9 @@ public class SlipTests
 	public void VirgoFamousPeopleHaveBirthDays()
 	{
 		Play.Start();
-		Do("scene zodiacinfo", "wait 3", "click choose_sign Touch_ClickThisSign 6", "wait 3");
-		for (int i = 0; i < 10; i++) Do("click app_5_zodiacinfo Touch_ClickRightButton", "wait 1.5");
-		string[] sections = Shown("txt_big_text").Single().Split("<br><br>");
+		Play.Do("scene zodiacinfo", "wait 3", "click choose_sign Touch_ClickThisSign 6", "wait 3");
+		for (int i = 0; i < 10; i++) Play.Do("click app_5_zodiacinfo Touch_ClickRightButton", "wait 1.5");
+		string[] sections = Play.Shown("txt_big_text").Single().Split("<br><br>");
 		Assert.Equal("<size=50>Famous People</size>", sections[0]);
 		foreach (string[] lines in sections.Skip(1).Select(s => s.Split("<br>")))
 		{
@@ -161,6 +149,6 @@ public class SlipTests
 				Assert.InRange(born, new DateTime(2000, 8, 23), new DateTime(2000, 9, 23));
 			}
 		}
-		Assert.Contains("<br>Margaret Sanger: 14/1879<br>", Shown("txt_big_text").Single());
+		Assert.Contains("<br>Margaret Sanger: 14/1879<br>", Play.Shown("txt_big_text").Single());
 	}
 }
