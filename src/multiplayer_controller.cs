@@ -14,8 +14,6 @@ public class multiplayer_controller : MonoBehaviour
 	public languageSet lng_email;
 
 	// buttons: 1 export, 2 exit; left and right move along the cards
-	public Image img_button_left;
-	public Image img_button_right;
 	public Image img_button_email;
 	public Image img_button_exit;
 	public RectTransform spot_button_email;
