@@ -274,7 +274,6 @@ namespace UnityEngine
 		internal static void EndFrame() { keys.Clear(); axes.Clear(); }
 
 		public static bool GetKeyDown(KeyCode key) { return keys.Contains(key); }
-		public static bool GetKey(KeyCode key) { return keys.Contains(key); }
 		public static float GetAxis(string axisName) { return axes.TryGetValue(axisName, out float v) ? v : 0f; }
 	}
 }

@@ -139,7 +139,6 @@ namespace UnityEngine
 			yield return new WaitForSeconds(time);
 			Send(methodName);
 		}
-		public void CancelInvoke() { Engine.StopCoroutines(this, "InvokeLater"); }
 
 		// Calls a message method (Awake, Start, Update, ...) of the script, if it has one.
 		internal void Send(string message)
@@ -250,8 +249,6 @@ namespace UnityEngine
 			set { localPosition = _parent == null ? value : value - _parent.position; }
 		}
 
-		public Vector3 eulerAngles { get { return localEulerAngles; } set { localEulerAngles = value; } }
-
 		public void SetParent(Transform p) { SetParent(p, true); }
 		public void SetParent(Transform p, bool worldPositionStays)
 		{
@@ -265,8 +262,6 @@ namespace UnityEngine
 			else if (was && !gameObject.activeInHierarchy) Engine.Deactivated(gameObject);
 		}
 
-		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int index) { return children[index]; }
 		public Transform Find(string n) { return children.Find(c => c.gameObject.name == n); }
 		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 	}

@@ -58,8 +58,6 @@ namespace UnityEngine
 		public static float Cos(float f) { return (float)Math.Cos(f); }
 		public static float Exp(float power) { return (float)Math.Exp(power); }
 		public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
-		public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
-		public static float Abs(float f) { return Math.Abs(f); }
 		public static float Clamp01(float v) { return v < 0f ? 0f : v > 1f ? 1f : v; }
 		public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
 		public static float Repeat(float t, float length) { return Clamp(t - (float)Math.Floor(t / length) * length, 0f, length); }
@@ -130,7 +128,6 @@ namespace UnityEngine
 	{
 		public float alpha = 1f;
 		public bool blocksRaycasts = true;
-		public bool interactable = true;
 	}
 
 	public struct AnimatorStateInfo
@@ -144,7 +141,6 @@ namespace UnityEngine
 	public class Animator : Behaviour
 	{
 		readonly Dictionary<string, int> ints = new Dictionary<string, int>();
-		readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
 		public readonly List<string> triggers = new List<string>();
 
 		public void SetTrigger(string name)
@@ -152,11 +148,7 @@ namespace UnityEngine
 			triggers.Add(name);
 			if (Engine.TriggerSet != null) Engine.TriggerSet(this, name);
 		}
-		public void ResetTrigger(string name) { triggers.Remove(name); }
 		public void SetInteger(string name, int value) { ints[name] = value; }
-		public int GetInteger(string name) { return ints.TryGetValue(name, out int v) ? v : 0; }
-		public void SetBool(string name, bool value) { bools[name] = value; }
-		public bool GetBool(string name) { return bools.TryGetValue(name, out bool v) && v; }
 		// no state machine runs here, so no state carries a tag
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo(""); }
 	}
@@ -186,12 +178,8 @@ namespace UnityEngine
 		// Forgets what was read, so the file is read again (a new run of the program).
 		public static void Reload() { values = null; }
 
-		public static bool HasKey(string key) { return Values.ContainsKey(key); }
-		public static void DeleteKey(string key) { Values.Remove(key); }
 		public static int GetInt(string key, int defaultValue = 0) { return Values.TryGetValue(key, out string v) && int.TryParse(v, out int i) ? i : defaultValue; }
 		public static void SetInt(string key, int value) { Values[key] = value.ToString(); }
-		public static float GetFloat(string key, float defaultValue = 0f) { return Values.TryGetValue(key, out string v) && float.TryParse(v, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float f) ? f : defaultValue; }
-		public static void SetFloat(string key, float value) { Values[key] = value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
 		public static string GetString(string key, string defaultValue = "") { return Values.TryGetValue(key, out string v) ? v : defaultValue; }
 		public static void SetString(string key, string value) { Values[key] = value; }
 		public static void Save() { File.WriteAllLines(FilePath, Values.Select(p => p.Key + "\t" + Uri.EscapeDataString(p.Value))); }
