@@ -44,8 +44,6 @@ public class achievments : MonoBehaviour
 			case 10: globals.ach10 = 1; break;
 		}
 
-		// the 11 flags joined by '|', as trophies reads them
-		globals.SV_ACHIEVEMENTS = globals.ach0 + "|" + globals.ach1 + "|" + globals.ach2 + "|" + globals.ach3 + "|" + globals.ach4 + "|" + globals.ach5 + "|" + globals.ach6 + "|" + globals.ach7 + "|" + globals.ach8 + "|" + globals.ach9 + "|" + globals.ach10;
 		globals.save_globals();
 
 		// "TROPHY UNLOCKED" and the trophy's title, which is entry 2n of the achievement texts

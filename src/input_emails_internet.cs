@@ -6,7 +6,6 @@ public class input_emails_internet : MonoBehaviour
 {
 	public CanvasGroup cgroup;
 
-	public TextMeshProUGUI txt_title;
 	public languageSet lng_title;
 	// what is wrong with the address
 	public TextMeshProUGUI txt_message;

@@ -21,24 +21,16 @@ public class karteles : MonoBehaviour
 	public Image card3;
 	public Image card4;
 	public Image card5;
-	public TextMeshProUGUI txt_name1;
 	public languageSet lng_name1;
-	public TextMeshProUGUI txt_name2;
 	public languageSet lng_name2;
-	public TextMeshProUGUI txt_name3;
 	public languageSet lng_name3;
-	public TextMeshProUGUI txt_name4;
 	public languageSet lng_name4;
-	public TextMeshProUGUI txt_name5;
 	public languageSet lng_name5;
 
 	// the chosen profile: name field and birth date button
-	public TextMeshProUGUI txt_label_name;
 	public languageSet lng_label_name;
 	public TMP_InputField input_name;
-	public TextMeshProUGUI txt_label_birthdate;
 	public languageSet lng_label_birthdate;
-	public TextMeshProUGUI txt_birthdate;
 	public languageSet lng_birthdate;
 
 	// rows, in joystickno order 1 to 4

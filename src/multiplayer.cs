@@ -1,7 +1,6 @@
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
 
 // Entry card of the group session: asks each player in turn for a name and a birth date, then starts the results.
 public class multiplayer : MonoBehaviour
@@ -15,17 +14,11 @@ public class multiplayer : MonoBehaviour
 	public GameObject Canvas;
 	public GameObject Prefab_FindDate;
 
-	public TextMeshProUGUI txt_title;
 	public languageSet lng_title;
-	public TextMeshProUGUI txt_name_label;
 	public languageSet lng_name_label;
-	public TextMeshProUGUI txt_name;
 	public languageSet lng_name;
-	public TextMeshProUGUI txt_date_label;
 	public languageSet lng_date_label;
-	public TextMeshProUGUI txt_date;
 	public languageSet lng_date;
-	public TextMeshProUGUI txt_message;
 	public languageSet lng_message;
 
 	// buttons: 1 name, 2 birth date, 3 next

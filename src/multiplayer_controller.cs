@@ -1,7 +1,6 @@
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
 
 // Group results: moves along the player cards, exports them by e-mail and leaves to the main menu.
 public class multiplayer_controller : MonoBehaviour
@@ -10,7 +9,6 @@ public class multiplayer_controller : MonoBehaviour
 	public transitions Ctransitions;
 	public input_emails_internet Cinput_emails_internet;
 
-	public TextMeshProUGUI txt_email;
 	public languageSet lng_email;
 
 	// buttons: 1 export, 2 exit; left and right move along the cards

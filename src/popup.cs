@@ -1,5 +1,4 @@
 using System.Collections;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -16,7 +15,6 @@ public class popup : MonoBehaviour
 	public RectTransform thebox;
 	public Image black_back;
 
-	public TextMeshProUGUI txt_message;
 	public languageSet lng_message;
 
 	public Image button_yes;

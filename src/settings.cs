@@ -1,5 +1,4 @@
 using System.Collections;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -23,13 +22,9 @@ public class settings : MonoBehaviour
 	public GameObject sound_on;
 	public GameObject sound_off;
 
-	public TextMeshProUGUI txt_language;
 	public languageSet lng_language;
-	public TextMeshProUGUI txt_details_label;
 	public languageSet lng_details_label;
-	public TextMeshProUGUI txt_details;
 	public languageSet lng_details;
-	public TextMeshProUGUI txt_size;
 	public languageSet lng_size;
 
 	public Color clr_normal;
@@ -337,7 +332,6 @@ public class settings : MonoBehaviour
 	{
 		globals.save_globals();
 
-		globals.joystickno = 12; //back to the menu button
 		globals.dialogue_open = 0;
 
 		Ctransitions.GotoPistaTransitionOut("start");

@@ -21,7 +21,7 @@ public class ExportTests
 	{
 		Assert.DoesNotContain("no ", Play.Do("click Game Touch_ClickExportButton", "wait 0.5"));
 		Assert.Equal(31, globals.dialogue_open);
-		Assert.Equal("Enter email", Play.Shown("txt_title").First());
+		Assert.Equal("Enter email", Play.Shown("lng_title").First());
 	}
 
 	// Job: e-mail export of the biorhythm reading shown on screen.
@@ -42,7 +42,7 @@ public class ExportTests
 		Assert.Contains("Today: " + DateTime.Now.ToString("dd/MM/yyyy"), mail.body);
 		Assert.Equal(dialogue, globals.dialogue_open);
 		Assert.Equal(focus, globals.joystickno);
-		Assert.DoesNotContain("txt_title", Play.Screen);
+		Assert.DoesNotContain("lng_title", Play.Screen);
 	}
 
 	// Job: the dialog refuses empty and malformed addresses; Cancel and Escape close it unsent.
@@ -61,13 +61,13 @@ public class ExportTests
 		}
 		Assert.DoesNotContain("OpenURL", Play.Do("type input_emails_internet Event_Email_Changed a@b.c", "click input_emails_internet Touch_ClickCancel", "wait 0.5"));
 		Assert.Equal(0, globals.dialogue_open);
-		Assert.DoesNotContain("txt_title", Play.Screen);
+		Assert.DoesNotContain("lng_title", Play.Screen);
 		Open();
 		Assert.DoesNotContain("txt_message", Play.Screen);
 		Assert.DoesNotContain("OpenURL", Play.Do("key Escape", "wait 0.5"));
 		Assert.Equal(0, globals.dialogue_open);
 		Assert.StartsWith("scene: biorithms\n", Play.Screen);
-		Assert.DoesNotContain("txt_title", Play.Screen);
+		Assert.DoesNotContain("lng_title", Play.Screen);
 	}
 
 	// Job: the multiplayer results are mailed card by card, the cards move left and right, and leave goes to the menu.
@@ -79,7 +79,7 @@ public class ExportTests
 		Play.Do("scene multiplayer", "wait 2", "type multiplayer SetName Leona", "click multiplayer Touch_ClickDateButton", "wait 1", "click finddate Touch_Minus2", "click finddate Touch_ClickExitDatePicker", "wait 1", "click multiplayer Touch_ClickNext", "wait 2",
 			"type multiplayer SetName Max", "click multiplayer Touch_ClickDateButton", "wait 1", "click finddate Touch_Plus1", "click finddate Touch_ClickExitDatePicker", "wait 1", "click multiplayer Touch_ClickNext", "wait 3");
 		var app = GameObject.Find("Game").GetComponent<app_7_multiplayer>();
-		Assert.Equal("Export conclusion", Play.Shown("txt_email").First());
+		Assert.Equal("Export conclusion", Play.Shown("lng_email").First());
 		Assert.Equal(new[] { "Leona", "Max" }, new[] { app.outcome_M1.ReturnNameTagMultiplayer(), app.outcome_M2.ReturnNameTagMultiplayer() });
 		Assert.DoesNotContain("no ", Play.Do("click multiplayer_controller Touch_ClickExportButton", "wait 0.5"));
 		var mail = Mail(Play.Do("type input_emails_internet Event_Email_Changed a@b.c", "click input_emails_internet Touch_ClickSend", "wait 0.5"), "a@b.c");

@@ -23,10 +23,10 @@ public class MenuTests
 			"type karteles UpdateNameInput Leona", "click karteles Touch_ClickBirthdate", "wait 1",
 			"click finddate Touch_Plus1", "click finddate Touch_Plus1", "click finddate Touch_Minus2", "click finddate Touch_Minus3",
 			"click finddate Touch_ClickExitDatePicker", "wait 1");
-		Assert.Contains("txt_birthdate: " + new DateTime(1979, 12, 2).ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture) + "\n", Play.Screen);
+		Assert.Contains("lng_birthdate: " + new DateTime(1979, 12, 2).ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture) + "\n", Play.Screen);
 		Play.Do("click karteles Touch_ClickCloseKarteles", "wait 2");
 		Assert.Contains("profile_hanging_text: Leona\n", Play.Screen);
-		Assert.DoesNotContain("txt_label_name", Play.Screen);
+		Assert.DoesNotContain("lng_label_name", Play.Screen);
 		globals.user_name[2] = "no name";
 		globals.user_birthMonth[2] = globals.user_selected = 0;
 		Reload();
@@ -39,10 +39,10 @@ public class MenuTests
 	{
 		Play.Start();
 		Play.Do("click app_0_main Touch_ClickKarteles", "wait 1", "type karteles UpdateNameInput Leo", "type karteles UpdateNameInput", "wait 1");
-		Assert.Contains("txt_message: " + Lang<language_english>().LoadTextMain(10) + "\n", Play.Screen);
+		Assert.Contains("lng_message: " + Lang<language_english>().LoadTextMain(10) + "\n", Play.Screen);
 		Play.Do("key Return", "wait 1");
-		Assert.DoesNotContain("txt_message", Play.Screen);
-		Assert.Contains("txt_name1: Leo\n", Play.Screen);
+		Assert.DoesNotContain("lng_message", Play.Screen);
+		Assert.Contains("lng_name1: Leo\n", Play.Screen);
 		Assert.Equal("Leo", globals.user_name[0]);
 	}
 
@@ -54,13 +54,13 @@ public class MenuTests
 	{
 		Play.Start();
 		Play.Do("key Escape", "wait 1");
-		Assert.Contains("txt_message: " + Lang<language_english>().LoadTextUniv(0) + "\n", Play.Screen);
+		Assert.Contains("lng_message: " + Lang<language_english>().LoadTextUniv(0) + "\n", Play.Screen);
 		Assert.Equal(quits, Play.Do("key " + answer, "wait 1").Contains("Application.Quit"));
-		Assert.DoesNotContain("txt_message", Play.Screen);
+		Assert.DoesNotContain("lng_message", Play.Screen);
 		if (!quits)
 		{
 			Play.Do("click app_0_main Touch_ClickKarteles", "wait 1");
-			Assert.Contains("txt_label_name", Play.Screen);
+			Assert.Contains("lng_label_name", Play.Screen);
 		}
 	}
 
@@ -71,10 +71,10 @@ public class MenuTests
 		Play.Start();
 		Play.Do("click app_0_main Touch_ClickMenu", "wait 1");
 		for (int i = 0; i < 4 && globals.language != 2; i++) Play.Do("click settings Touch_ClickLanguage");
-		Assert.Contains("txt_language: Ελληνικά\n", Play.Screen);
+		Assert.Contains("lng_language: Ελληνικά\n", Play.Screen);
 		string rebuilt = Play.Do("click settings Touch_ClickCloseSettings", "wait 3");
 		Assert.Contains("animator short", rebuilt);
-		Assert.DoesNotContain("txt_language", Play.Screen);
+		Assert.DoesNotContain("lng_language", Play.Screen);
 		Assert.Contains("profile_hanging_text: " + Lang<language_greek>().LoadTextMain(6) + "\n", Play.Screen);
 		globals.language = 1;
 		Reload();

@@ -143,14 +143,14 @@ public class SectionTests
 		Play.Do("scene multiplayer", "wait 2");
 		var english = GameObject.Find("Game").GetComponent<language_english>();
 		Play.Do("type multiplayer SetName Leona", "click multiplayer Touch_ClickNext", "wait 0.5");
-		Assert.Equal(english.LoadTextNew(7), Play.Shown("txt_message").First());
+		Assert.Equal(english.LoadTextNew(7), Play.Shown("lng_message").First());
 		Play.Do("click multiplayer Touch_ClickDateButton", "wait 1", "click finddate Touch_ClickExitDatePicker", "wait 1", "type multiplayer SetName",
 			"click multiplayer Touch_ClickNext", "wait 0.5");
-		Assert.Equal(english.LoadTextNew(7), Play.Shown("txt_message").First());
+		Assert.Equal(english.LoadTextNew(7), Play.Shown("lng_message").First());
 		Play.Do("type multiplayer SetName Le", "click multiplayer Touch_ClickNext", "wait 0.5");
-		Assert.Equal(english.LoadTextNew(8), Play.Shown("txt_message").First());
-		Assert.Contains("txt_title: Player 1", Play.Screen);
+		Assert.Equal(english.LoadTextNew(8), Play.Shown("lng_message").First());
+		Assert.Contains("lng_title: Player 1", Play.Screen);
 		Play.Do("type multiplayer SetName Leo", "click multiplayer Touch_ClickNext", "wait 1");
-		Assert.Contains("txt_title: Player 2", Play.Screen);
+		Assert.Contains("lng_title: Player 2", Play.Screen);
 	}
 }
