@@ -1,5 +1,5 @@
-// Stand-in for the screen-transition asset package: a transition runs in or out for its time on the frame
-// loop and then raises its completion event, which the scene hooks up; what it draws is the renderer's.
+// Stand-in for the screen-transition asset package: a transition out runs for its time on the frame loop and
+// then raises its completion event, which the scene hooks up; a transition in stops it; what it draws is the renderer's.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,26 +27,18 @@ namespace BeautifulTransitions.Scripts.Transitions.Components
 	{
 		public float Delay = 0f;
 		public float Duration = 0.5f;
-		// 0 shown, 1 covered by the transition
-		public float Progress { get; private set; }
-		public Action OnTransitionInComplete;
 		public Action OnTransitionOutComplete;
 
-		public void InitTransitionIn() { Progress = 1f; }
-		public void InitTransitionOut() { Progress = 0f; }
-		public void TransitionIn() { StopAllCoroutines(); StartCoroutine(Run(1f, 0f, OnTransitionInComplete)); }
-		public void TransitionOut() { StopAllCoroutines(); StartCoroutine(Run(0f, 1f, OnTransitionOutComplete)); }
+		public void InitTransitionIn() { }
+		public void InitTransitionOut() { }
+		public void TransitionIn() { StopAllCoroutines(); }
+		public void TransitionOut() { StopAllCoroutines(); StartCoroutine(Run()); }
 
-		IEnumerator Run(float from, float to, Action complete)
+		IEnumerator Run()
 		{
 			yield return new WaitForSeconds(Delay);
-			for (float t = 0f; t < Duration; t += Time.deltaTime)
-			{
-				Progress = Mathf.Lerp(from, to, t / Duration);
-				yield return null;
-			}
-			Progress = to;
-			if (complete != null) complete();
+			for (float t = 0f; t < Duration; t += Time.deltaTime) yield return null;
+			if (OnTransitionOutComplete != null) OnTransitionOutComplete();
 		}
 	}
 }

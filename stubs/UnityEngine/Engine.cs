@@ -121,7 +121,7 @@ namespace UnityEngine
 				foreach (Component c in go.components.ToArray())
 					if (c is MonoBehaviour mb)
 					{
-						StopCoroutines(mb, null);
+						StopCoroutines(mb);
 						Sleep(mb);
 					}
 		}
@@ -158,7 +158,7 @@ namespace UnityEngine
 			}
 			else if (obj is Component comp)
 			{
-				if (comp is MonoBehaviour mb) StopCoroutines(mb, null);
+				if (comp is MonoBehaviour mb) StopCoroutines(mb);
 				comp.gameObject.components.Remove(comp);
 				comp.destroyed = true;
 			}
@@ -172,10 +172,10 @@ namespace UnityEngine
 			return c;
 		}
 
-		internal static void StopCoroutines(MonoBehaviour owner, string method)
+		internal static void StopCoroutines(MonoBehaviour owner)
 		{
 			foreach (Coroutine c in coroutines)
-				if (c.owner == owner && (method == null || c.method == method)) c.done = true;
+				if (c.owner == owner) c.done = true;
 		}
 	}
 
@@ -184,7 +184,6 @@ namespace UnityEngine
 	public sealed class Coroutine : YieldInstruction
 	{
 		internal readonly MonoBehaviour owner;
-		internal readonly string method;
 		readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
 		object waitingOn;
 		internal bool done;
@@ -193,16 +192,12 @@ namespace UnityEngine
 		{
 			this.owner = owner;
 			stack.Push(routine);
-			// the compiler names an iterator's class after its method: <Name>d__N
-			string n = routine.GetType().Name;
-			method = n.StartsWith("<") ? n.Substring(1, n.IndexOf('>') - 1) : n;
 		}
 
 		internal void Step()
 		{
 			if (done) return;
 			if (waitingOn is WaitForSeconds w && Time.time < w.until) return;
-			if (waitingOn is WaitForSecondsRealtime r && Time.realtimeSinceStartup < r.until) return;
 			if (waitingOn is Coroutine other && !other.done) return;
 			waitingOn = null;
 			while (stack.Count > 0)
@@ -212,7 +207,6 @@ namespace UnityEngine
 				object y = top.Current;
 				if (y is IEnumerator nested) { stack.Push(nested); continue; }
 				if (y is WaitForSeconds ws) ws.until = Time.time + ws.seconds;
-				if (y is WaitForSecondsRealtime wr) wr.until = Time.realtimeSinceStartup + wr.seconds;
 				waitingOn = y;
 				return;
 			}
@@ -225,13 +219,6 @@ namespace UnityEngine
 		internal readonly float seconds;
 		internal float until;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
-	}
-
-	public sealed class WaitForSecondsRealtime : YieldInstruction
-	{
-		internal readonly float seconds;
-		internal float until;
-		public WaitForSecondsRealtime(float time) { seconds = time; }
 	}
 
 	public static class Time

@@ -129,16 +129,7 @@ namespace UnityEngine
 			return StartCoroutine((IEnumerator)m.Invoke(this, null));
 		}
 
-		public void StopCoroutine(Coroutine routine) { if (routine != null) routine.done = true; }
-		public void StopCoroutine(string methodName) { Engine.StopCoroutines(this, methodName); }
-		public void StopAllCoroutines() { Engine.StopCoroutines(this, null); }
-
-		public void Invoke(string methodName, float time) { StartCoroutine(InvokeLater(methodName, time)); }
-		IEnumerator InvokeLater(string methodName, float time)
-		{
-			yield return new WaitForSeconds(time);
-			Send(methodName);
-		}
+		public void StopAllCoroutines() { Engine.StopCoroutines(this); }
 
 		// Calls a message method (Awake, Start, Update, ...) of the script, if it has one.
 		internal void Send(string message)
@@ -159,7 +150,6 @@ namespace UnityEngine
 		public Transform transform { get; private set; }
 		public bool activeSelf { get; internal set; } = true;
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name) : this(name, typeof(RectTransform)) { }
 		internal GameObject(string name, Type transformType)
 		{
@@ -198,18 +188,6 @@ namespace UnityEngine
 
 		public T[] GetComponents<T>() { return components.OfType<T>().ToArray(); }
 
-		public T GetComponentInChildren<T>()
-		{
-			T own = GetComponent<T>();
-			if (own != null) return own;
-			foreach (Transform child in transform.children)
-			{
-				T found = child.gameObject.GetComponentInChildren<T>();
-				if (found != null) return found;
-			}
-			return default(T);
-		}
-
 		public T AddComponent<T>() where T : Component, new() { return (T)AddComponent(typeof(T)); }
 
 		public Component AddComponent(Type type)
@@ -228,7 +206,7 @@ namespace UnityEngine
 		public static GameObject Find(string name) { return Engine.Find(name); }
 	}
 
-	public class Transform : Component, IEnumerable
+	public class Transform : Component
 	{
 		internal readonly List<Transform> children = new List<Transform>();
 		Transform _parent;
@@ -262,8 +240,6 @@ namespace UnityEngine
 			else if (was && !gameObject.activeInHierarchy) Engine.Deactivated(gameObject);
 		}
 
-		public Transform Find(string n) { return children.Find(c => c.gameObject.name == n); }
-		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 	}
 
 	public class RectTransform : Transform
@@ -295,7 +271,4 @@ namespace UnityEngine
 		public readonly string header;
 		public HeaderAttribute(string header) { this.header = header; }
 	}
-
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class SerializeField : Attribute { }
 }
