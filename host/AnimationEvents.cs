@@ -1,12 +1,15 @@
-// The animation events of the app's clips, which the engine would play: when a script sets a trigger on an
-// animator, the clip's events call these methods on the scene's script after the given time.
+// The animation events of the app's clips, which the engine would play: when a script sets a trigger or an integer
+// on an animator, the clip's events call these methods on the scene's script after the given time.
 static class AnimationEvents
 {
 	// animator: the name of the Animator field that the trigger is set on (the host names each animator object after its field)
-	// trigger#n: the clip that the trigger's n-th setting in the scene plays
+	// trigger#n: the clip that the trigger's n-th setting in the scene plays; name=value: the clip that an integer's value plays
 	// at: seconds after the trigger; component: the script type that receives the event; method: its public method (no arguments)
 	public static readonly (string animator, string trigger, float at, string component, string method)[] Table =
 	{
+		// start: the menu's intro, long on the first start, short on each return, brings up the lite badge once the menu is in
+		("theanimator", "starting=2", 1.0f, "start_animator_helper", "ShowLocker"),
+		("theanimator", "starting=1", 0.75f, "start_animator_helper", "ShowLocker"),
 		// start: the main menu's buttons fly off, then start_animator_helper (on the canvas animator's object) forwards to app_0_main
 		("theanimator", "buttons_click1", 0.5f, "start_animator_helper", "ClickSetPlayers2"),
 		("theanimator", "buttons_click2", 0.5f, "start_animator_helper", "ClickBiorithms2"),

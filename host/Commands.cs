@@ -99,7 +99,7 @@ public static class Commands
 		}
 	}
 
-	// The active scene's name and every active text, one line each.
+	// The active scene's name and every active text, one line each, and a line for the lite badge while it is on.
 	public static string Show()
 	{
 		var sb = new StringBuilder("scene: " + SceneManager.GetActiveScene().name + "\n");
@@ -108,6 +108,8 @@ public static class Commands
 			var text = go.GetComponent<TextMeshProUGUI>();
 			if (text != null && text.enabled && go.activeInHierarchy && !string.IsNullOrEmpty(text.text))
 				sb.Append(go.name + ": " + text.text.Replace("\r", "").Replace("\n", " / ") + "\n");
+			if (go.GetComponent<demo>() is demo d && d.obj_lite.activeInHierarchy)
+				sb.Append("obj_lite: on\n");
 		}
 		return sb.ToString();
 	}

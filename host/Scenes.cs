@@ -60,6 +60,8 @@ public static class Scenes
 				if (go.GetComponent<transitions>() is transitions t) t.WipeScreen.OnTransitionOutComplete = t.GotoPista;
 				// the e-mail dialog waits hidden until a screen opens it
 				if (go.GetComponent<input_emails_internet>() != null) go.SetActive(false);
+				// the lite badge waits hidden until the menu's intro brings it up
+				if (go.GetComponent<demo>() is demo d) d.obj_lite.SetActive(false);
 			}
 		});
 	}

@@ -81,7 +81,7 @@ public class MenuTests
 		Assert.Equal(2, globals.language);
 	}
 
-	// job 4: the lite edition locks these menu buttons; Buy it! without a purchase keeps the locker, Keep Lite! closes it
+	// job 4: the menu's intro brings up the lite badge; the lite edition locks these menu buttons; Buy it! without a purchase keeps the locker, Keep Lite! closes it
 	[Theory]
 	[InlineData("Touch_ClickHoroscope")]
 	[InlineData("Touch_ClickMatchmaker")]
@@ -91,6 +91,10 @@ public class MenuTests
 	{
 		Store.Billing.TestSetOwned(false);
 		Play.Start();
+		Play.Do("scene start");
+		Assert.Empty(Play.Shown("obj_lite"));
+		Play.Do("wait 1");
+		Assert.Single(Play.Shown("obj_lite"));
 		var en = Lang<language_english>();
 		string locker = "txt_text1: " + en.LoadTextNew(30) + "\ntxt_text2: " + en.LoadTextNew(32) + "\n";
 		Play.Do("click app_0_main " + button, "wait 1");

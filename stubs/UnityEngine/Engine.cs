@@ -20,7 +20,7 @@ namespace UnityEngine
 
 		// Builds a scene by name; set by the start program, called when a scene is loaded.
 		public static Action<string> SceneBuilder;
-		// Called on every trigger that a script sets on an Animator (the start program plays the clip's events).
+		// Called on every trigger, and every integer as "name=value", that a script sets on an Animator (the start program plays the clip's events).
 		public static Action<Animator, string> TriggerSet;
 
 		internal static void Register(GameObject go) { if (!loadingAsset) objects.Add(go); else go.asset = true; }

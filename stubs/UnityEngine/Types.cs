@@ -128,16 +128,17 @@ namespace UnityEngine
 		public bool IsTag(string t) { return tag == t; }
 	}
 
-	// The clips and their state machine are the engine's; this keeps the parameters the scripts set.
+	// The clips and their state machine are the engine's; this hands the parameters the scripts set to the start program.
 	public class Animator : Behaviour
 	{
-		readonly Dictionary<string, int> ints = new Dictionary<string, int>();
-
 		public void SetTrigger(string name)
 		{
 			if (Engine.TriggerSet != null) Engine.TriggerSet(this, name);
 		}
-		public void SetInteger(string name, int value) { ints[name] = value; }
+		public void SetInteger(string name, int value)
+		{
+			if (Engine.TriggerSet != null) Engine.TriggerSet(this, name + "=" + value);
+		}
 		// no state machine runs here, so no state carries a tag
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo(""); }
 	}
