@@ -239,7 +239,6 @@ namespace UnityEngine
 			if (!was && gameObject.activeInHierarchy) Engine.Awaken(gameObject);
 			else if (was && !gameObject.activeInHierarchy) Engine.Deactivated(gameObject);
 		}
-
 	}
 
 	public class RectTransform : Transform
