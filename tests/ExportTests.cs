@@ -24,7 +24,7 @@ public class ExportTests
 		Assert.Equal("Enter email", Play.Shown("lng_title").First());
 	}
 
-	// Job: e-mail export of the biorhythm reading shown on screen.
+	// E-mail export of the biorhythm reading shown on screen.
 	[Fact]
 	public void BiorhythmReadingIsMailedAsShown()
 	{
@@ -45,7 +45,7 @@ public class ExportTests
 		Assert.DoesNotContain("lng_title", Play.Screen);
 	}
 
-	// Job: the dialog refuses empty and malformed addresses; Cancel and Escape close it unsent.
+	// The dialog refuses empty and malformed addresses; Cancel and Escape close it unsent.
 	[Fact]
 	public void DialogRefusesBadAddressesAndCancels()
 	{
@@ -70,7 +70,7 @@ public class ExportTests
 		Assert.DoesNotContain("lng_title", Play.Screen);
 	}
 
-	// Job: the multiplayer results are mailed card by card, the cards move left and right, and leave goes to the menu.
+	// The multiplayer results are mailed card by card, the cards move left and right, and leave goes to the menu.
 	[Fact]
 	public void MultiplayerResultsAreMailedAndLeaveGoesToMenu()
 	{

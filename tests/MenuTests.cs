@@ -14,7 +14,7 @@ public class MenuTests
 		globals.load_globals();
 	}
 
-	// job 1: the profile cards name a profile and give its birth date; the menu shows the name and it is saved
+	// The profile cards name a profile and give its birth date; the menu shows the name and it is saved
 	[Fact]
 	public void ProfileCardNamesTheMenuProfile()
 	{
@@ -33,7 +33,7 @@ public class MenuTests
 		Assert.Equal(("Leona", 2, 2, 12, 1979), (globals.user_name[2], globals.user_selected, globals.user_birthDay[2], globals.user_birthMonth[2], globals.user_birthYear[2]));
 	}
 
-	// job 1: an empty name is refused with a message, the old name stays and the cards stay open
+	// An empty name is refused with a message, the old name stays and the cards stay open
 	[Fact]
 	public void EmptyProfileNameIsRefused()
 	{
@@ -46,7 +46,7 @@ public class MenuTests
 		Assert.Equal("Leo", globals.user_name[0]);
 	}
 
-	// job 2: Escape asks before quitting; Yes quits, No leaves the menu working
+	// Escape asks before quitting; Yes quits, No leaves the menu working
 	[Theory]
 	[InlineData("Return", true)]
 	[InlineData("Escape", false)]
@@ -64,7 +64,7 @@ public class MenuTests
 		}
 	}
 
-	// job 3: settings switch the language; the menu is built again in Greek and Greek is saved
+	// Settings switch the language; the menu is built again in Greek and Greek is saved
 	[Fact]
 	public void SettingsSwitchTheMenuToGreek()
 	{
@@ -81,7 +81,7 @@ public class MenuTests
 		Assert.Equal(2, globals.language);
 	}
 
-	// job 4: the menu's intro brings up the lite badge; the lite edition locks these menu buttons; Buy it! without a purchase keeps the locker, Keep Lite! closes it
+	// The menu's intro brings up the lite badge; the lite edition locks these menu buttons; Buy it! without a purchase keeps the locker, Keep Lite! closes it
 	[Theory]
 	[InlineData("Touch_ClickHoroscope")]
 	[InlineData("Touch_ClickMatchmaker")]
@@ -107,7 +107,7 @@ public class MenuTests
 		Assert.StartsWith("scene: start\n", Play.Screen);
 	}
 
-	// job 5: five biorhythm readings unlock trophy 11, saved and shown in the trophies dialog with its share
+	// Five biorhythm readings unlock trophy 11, saved and shown in the trophies dialog with its share
 	[Fact]
 	public void BiorhythmTrophyShowsInTrophies()
 	{

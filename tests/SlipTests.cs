@@ -1,4 +1,4 @@
-// The six slips of the first commit that were mended in src/, one test each.
+// Faults that were mended in src/, one test each.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -10,7 +10,7 @@ using Xunit;
 
 public class SlipTests
 {
-	// Job 1: French e-mail bodies label each score with the section's name (LoadTextUniv), not a main-menu text.
+	// French e-mail bodies label each score with the section's name (LoadTextUniv), not a main-menu text.
 	[Theory]
 	[InlineData("horoscope", "click choose_sign Touch_ClickThisSign 5", "app_2_horoscope", "Vie,Amour,Argent,Santé")]
 	[InlineData("matchmaking", "click app_3_matchmaking Touch_ClickSign 11|wait 1|click app_3_matchmaking Touch_ClickSign 51", "app_3_matchmaking", "Relation,Sexe,Vie")]
@@ -29,7 +29,7 @@ public class SlipTests
 			Assert.Contains(label[i] + ": " + Play.Shown("face_score" + (i + 1)).Single(), body);
 	}
 
-	// Job 2: the result cards name Leo's star-stone Red Ruby and Capricorn's Black Onyx, the stones their texts describe.
+	// The result cards name Leo's star-stone Red Ruby and Capricorn's Black Onyx, the stones their texts describe.
 	[Fact]
 	public void ResultCardsNameTheSignsStarStone()
 	{
@@ -60,7 +60,7 @@ public class SlipTests
 		return new[] { colour, Play.Shown("txt_big_text").Single() };
 	}
 
-	// Job 3: 29 February has the colour and tree of 28 February; 1 January is an Apple tree like 31 December.
+	// 29 February has the colour and tree of 28 February; 1 January is an Apple tree like 31 December.
 	[Fact]
 	public void MoreReadsLeapDayAndNewYear()
 	{
@@ -73,7 +73,7 @@ public class SlipTests
 	static int Sum(int n) { return n < 10 ? n : n % 10 + Sum(n / 10); }
 	static int Red(int n) { return n > 9 && n != 11 && n != 22 ? Red(Sum(n)) : n; }
 
-	// Job 4: every birth date gives the six numerology readings their number (reduced by digit sums) and text.
+	// Every birth date gives the six numerology readings their number (reduced by digit sums) and text.
 	[Fact]
 	public void NumerologyReadsEveryBirthDate()
 	{
@@ -109,7 +109,7 @@ public class SlipTests
 			}
 	}
 
-	// Job 5: on a reading page the stick (axis Vertical) scrolls the long text in every section.
+	// On a reading page the stick (axis Vertical) scrolls the long text in every section.
 	[Theory]
 	[InlineData("biorithms", "click app_1_biorithms Touch_ClickRightButton")]
 	[InlineData("horoscope", "click choose_sign Touch_ClickThisSign 5")]
@@ -129,7 +129,7 @@ public class SlipTests
 		Assert.True(content.localPosition.y > top, scene + ": the text did not move");
 	}
 
-	// Job 6: every famous Virgo has a day and year, within Virgo's dates (23 August to 23 September).
+	// Every famous Virgo has a day and year, within Virgo's dates (23 August to 23 September).
 	[Fact]
 	public void VirgoFamousPeopleHaveBirthDays()
 	{
