@@ -661,7 +661,7 @@ public class outcome : MonoBehaviour
 
         // Average of the three cycles. Integer division truncates toward zero, so (-10 + 0 + 0) /
         // 3 gives -3.
-        sum45 = (int)(p45 + i45 + o45) / 3;
+        sum45 = (p45 + i45 + o45) / 3;
 
         int p46 = 0;
         int i46 = 0;
@@ -680,7 +680,7 @@ public class outcome : MonoBehaviour
         if (o46 > 100) { o46 = 100; }
         if (o46 < -100) { o46 = -100; }
 
-        sum46 = (int)(p46 + i46 + o46) / 3;
+        sum46 = (p46 + i46 + o46) / 3;
 
         int p48 = 0;
         int i48 = 0;
@@ -699,7 +699,7 @@ public class outcome : MonoBehaviour
         if (o48 > 100) { o48 = 100; }
         if (o48 < -100) { o48 = -100; }
 
-        sum48 = (int)(p48 + i48 + o48) / 3;
+        sum48 = (p48 + i48 + o48) / 3;
 
         int p49 = 0;
         int i49 = 0;
@@ -718,7 +718,7 @@ public class outcome : MonoBehaviour
         if (o49 > 100) { o49 = 100; }
         if (o49 < -100) { o49 = -100; }
 
-        sum49 = (int)(p49 + i49 + o49) / 3;
+        sum49 = (p49 + i49 + o49) / 3;
 
         string final = string.Empty;
         final = "<size=46>\u203B";
@@ -937,7 +937,7 @@ public class outcome : MonoBehaviour
         bara4_percent = Cyearly_horoscope.return_zodiac_pososto(4);
         // The overall score is the integer mean of the four category scores. For 40, 55, 70 and 62
         // the total is 227, and 227 / 4 gives 56.
-        bara5_percent = (int)((bara1_percent + bara2_percent + bara3_percent + bara4_percent) / 4);
+        bara5_percent = (bara1_percent + bara2_percent + bara3_percent + bara4_percent) / 4;
 
         //310 is the panel height
         bara1_go_here_rect.y = bara1_percent * 6.15f; //310/50
