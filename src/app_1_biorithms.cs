@@ -857,8 +857,9 @@ public class app_1_biorithms : MonoBehaviour {
 		int tempInt2 = return_birth_month();
 		int tempInt3 = return_birth_year();
 		// A stored zero for day, month or year falls back to 1, 1 and 1980, so an unset user still
-		// gets a valid date.
-		birthDate = new DateTime (tempInt3,tempInt2,tempInt1);
+		// gets a valid date. A day past the month's end, which the date finder allows (31
+		// February), counts as the month's last day.
+		birthDate = new DateTime (tempInt3,tempInt2,Math.Min (tempInt1, DateTime.DaysInMonth (tempInt3, tempInt2)));
 		todayDate = DateTime.Now;
 		todayDate = todayDate.AddDays (todayInt);
 		int todaydayInt = dateTodayDay ();

@@ -606,9 +606,9 @@ public class outcome : MonoBehaviour
         int birthday_day = my_birth_day;
         int birthday_month = my_birth_month;
         int birthday_year = my_birth_year;
-        // Throws if the stored day, month and year do not form a valid date; a day or month of 0
-        // therefore fails here before any bar or text is set.
-        birthDate = new DateTime(birthday_year, birthday_month, birthday_day); //dateOfBirth
+        // A day past the month's end, which the date finder allows (31 February), counts as the
+        // month's last day. A day or month of 0 still throws here before any bar or text is set.
+        birthDate = new DateTime(birthday_year, birthday_month, Math.Min(birthday_day, DateTime.DaysInMonth(birthday_year, birthday_month))); //dateOfBirth
         todayDate = System.DateTime.Now; //teleutaia fora pou trexei
 
         todayDate = todayDate.AddDays(daydiff);

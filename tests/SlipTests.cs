@@ -151,4 +151,22 @@ public class SlipTests
 		}
 		Assert.Contains("<br>Margaret Sanger: 14/1879<br>", Play.Shown("txt_big_text").Single());
 	}
+
+	// A day past the month's end (31 February), which the date finder allows, reads as the month's last day in biorhythms and fills the result cards.
+	[Fact]
+	public void DayPastTheMonthsEndReadsAsItsLastDay()
+	{
+		Play.Start();
+		Play.Do("click app_0_main Touch_ClickBiorithms", "wait 3", "click app_1_biorithms Touch_ClickDateButton", "wait 1", "click finddate Touch_Minus1",
+			"click finddate Touch_Plus2", "click finddate Touch_Plus2", "click finddate Touch_ClickExitDatePicker", "wait 1", "click app_1_biorithms Touch_ClickRightButton", "wait 1");
+		int days = (int)(DateTime.Now - new DateTime(1980, 2, 29)).TotalDays;
+		float pi = 3.14159f;
+		Assert.Contains("(" + (int)(100f * (float)Math.Sin(2 * pi * days / 23)) + "%) Physical", Play.Shown("txt_big_text").First());
+		globals.players = 2;
+		Play.Do("scene multiplayer", "wait 2");
+		foreach (string name in new[] { "Leona", "Carol" })
+			Play.Do("type multiplayer SetName " + name, "click multiplayer Touch_ClickDateButton", "wait 1", "click finddate Touch_Minus1", "click finddate Touch_Plus2",
+				"click finddate Touch_ClickExitDatePicker", "wait 1", "click multiplayer Touch_ClickNext", "wait 2");
+		Assert.Equal(2, Play.Shown("ugui_text_stone").Length);
+	}
 }
